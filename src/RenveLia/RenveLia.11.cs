@@ -85,15 +85,15 @@ namespace MelneNor.RenveLia {
         }
         
         private void OnRuleGetNextIdOperationCompleted(object arg) {
-            // Nothing is raised when dh is null. The reply, and any error it carries, is then
+            // Nothing is raised when RuleGetNextIdCompleted is null. The reply, and any error it carries, is then
             // dropped without notice.
-            if ((this.dh != null)) {
+            if ((this.RuleGetNextIdCompleted != null)) {
                 // InvokeAsync always hands its callback an InvokeCompletedEventArgs, which makes
                 // this cast hold for anything posted by the call above.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error and Cancelled are passed through unchanged. When Error is set,
                 // Results does not carry a usable reply.
-                this.dh(this, new RuleGetNextIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RuleGetNextIdCompleted(this, new RuleGetNextIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -118,11 +118,11 @@ namespace MelneNor.RenveLia {
         }
         
         private void OnScheduledTaskAddOperationCompleted(object arg) {
-            if ((this.di != null)) {
+            if ((this.ScheduledTaskAddCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The operation returns nothing, so the completion args carry only the error,
                 // cancel state and user state, with no results.
-                this.di(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ScheduledTaskAddCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -150,9 +150,9 @@ namespace MelneNor.RenveLia {
         }
         
         private void OnScheduledTaskGetOperationCompleted(object arg) {
-            if ((this.dj != null)) {
+            if ((this.ScheduledTaskGetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dj(this, new ScheduledTaskGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ScheduledTaskGetCompleted(this, new ScheduledTaskGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -192,9 +192,9 @@ namespace MelneNor.RenveLia {
         }
         
         private void OnScheduledTaskGetFilteredOperationCompleted(object arg) {
-            if ((this.dk != null)) {
+            if ((this.ScheduledTaskGetFilteredCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dk(this, new ScheduledTaskGetFilteredCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ScheduledTaskGetFilteredCompleted(this, new ScheduledTaskGetFilteredCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -219,10 +219,10 @@ namespace MelneNor.RenveLia {
         }
         
         private void OnScheduledTaskDelOperationCompleted(object arg) {
-            if ((this.dl != null)) {
+            if ((this.ScheduledTaskDelCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // No results are passed on because the delete reply carries none.
-                this.dl(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ScheduledTaskDelCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -248,9 +248,9 @@ namespace MelneNor.RenveLia {
         }
         
         private void OnNotificationRegisterOperationCompleted(object arg) {
-            if ((this.dm != null)) {
+            if ((this.NotificationRegisterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dm(this, new NotificationRegisterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NotificationRegisterCompleted(this, new NotificationRegisterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -277,9 +277,9 @@ namespace MelneNor.RenveLia {
         }
         
         private void OnNotificationUpdateRegistrationOperationCompleted(object arg) {
-            if ((this.dn != null)) {
+            if ((this.NotificationUpdateRegistrationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NotificationUpdateRegistrationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -303,9 +303,9 @@ namespace MelneNor.RenveLia {
         }
         
         private void OnNotificationUnregisterOperationCompleted(object arg) {
-            if ((this.dp != null)) {
+            if ((this.NotificationUnregisterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NotificationUnregisterCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -340,9 +340,9 @@ namespace MelneNor.RenveLia {
         }
         
         private void OnNotificationWaitForNotificationsOperationCompleted(object arg) {
-            if ((this.dq != null)) {
+            if ((this.NotificationWaitForNotificationsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dq(this, new NotificationWaitForNotificationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NotificationWaitForNotificationsCompleted(this, new NotificationWaitForNotificationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -367,9 +367,9 @@ namespace MelneNor.RenveLia {
         }
         
         private void OnEventRegisterOperationCompleted(object arg) {
-            if ((this.dr != null)) {
+            if ((this.EventRegisterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dr(this, new EventRegisterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EventRegisterCompleted(this, new EventRegisterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -395,9 +395,9 @@ namespace MelneNor.RenveLia {
         }
         
         private void OnEventUnRegisterOperationCompleted(object arg) {
-            if ((this.ds != null)) {
+            if ((this.EventUnRegisterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ds(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EventUnRegisterCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -423,9 +423,9 @@ namespace MelneNor.RenveLia {
         }
         
         private void OnEventGetLatestOperationCompleted(object arg) {
-            if ((this.dt != null)) {
+            if ((this.EventGetLatestCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dt(this, new EventGetLatestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EventGetLatestCompleted(this, new EventGetLatestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -453,9 +453,9 @@ namespace MelneNor.RenveLia {
         }
         
         private void OnEventClassifyOperationCompleted(object arg) {
-            if ((this.du != null)) {
+            if ((this.EventClassifyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.du(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EventClassifyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -495,9 +495,9 @@ namespace MelneNor.RenveLia {
         }
         
         private void OnEventClassifyBySensorOperationCompleted(object arg) {
-            if ((this.dv != null)) {
+            if ((this.EventClassifyBySensorCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dv(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EventClassifyBySensorCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -589,10 +589,10 @@ namespace MelneNor.RenveLia {
         /// out value stay reachable from the reply.
         /// </summary>
         private void OnEventGetFilteredPagesOperationCompleted(object arg) {
-            if ((this.dw != null)) {
+            if ((this.EventGetFilteredPagesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // dw is only called when it is non-null. Otherwise the paged reply is discarded.
-                this.dw(this, new EventGetFilteredPagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                // EventGetFilteredPagesCompleted is only called when it is non-null. Otherwise the paged reply is discarded.
+                this.EventGetFilteredPagesCompleted(this, new EventGetFilteredPagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -32,9 +32,9 @@ namespace MelneNor.RenveLia {
         /// built by the base class, so the cast cannot fail for calls started here.
         /// </summary>
         private void OnMetaDataQueryStatisticsOperationCompleted(object arg) {
-            if ((this.MetaDataQueryStatisticsCompleted != null)) {
+            if ((this.metaDataQueryStatisticsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.MetaDataQueryStatisticsCompleted(this, new MetaDataQueryStatisticsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.metaDataQueryStatisticsCompletedHandler(this, new MetaDataQueryStatisticsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -79,9 +79,9 @@ namespace MelneNor.RenveLia {
         }
         
         private void OnMetaDataQueryStatisticsGetResultsOperationCompleted(object arg) {
-            if ((this.MetaDataQueryStatisticsGetResultsCompleted != null)) {
+            if ((this.metaDataQueryStatisticsGetResultsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.MetaDataQueryStatisticsGetResultsCompleted(this, new MetaDataQueryStatisticsGetResultsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.metaDataQueryStatisticsGetResultsCompletedHandler(this, new MetaDataQueryStatisticsGetResultsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -115,9 +115,9 @@ namespace MelneNor.RenveLia {
         /// only the error, cancellation flag and user state.
         /// </summary>
         private void OnMetaDataQueryStopOperationCompleted(object arg) {
-            if ((this.MetaDataQueryStopCompleted != null)) {
+            if ((this.metaDataQueryStopCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.MetaDataQueryStopCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.metaDataQueryStopCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -144,9 +144,9 @@ namespace MelneNor.RenveLia {
         }
         
         private void OnMetaDataQuery3StopOperationCompleted(object arg) {
-            if ((this.MetaDataQuery3StopCompleted != null)) {
+            if ((this.metaDataQuery3StopCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.MetaDataQuery3StopCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.metaDataQuery3StopCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -178,9 +178,9 @@ namespace MelneNor.RenveLia {
         }
         
         private void OnMetaDataGetOperationCompleted(object arg) {
-            if ((this.MetaDataGetCompleted != null)) {
+            if ((this.metaDataGetCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.MetaDataGetCompleted(this, new MetaDataGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.metaDataGetCompletedHandler(this, new MetaDataGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -214,9 +214,9 @@ namespace MelneNor.RenveLia {
         }
         
         private void OnMetaDataDeleteObjectsOperationCompleted(object arg) {
-            if ((this.MetaDataDeleteObjectsCompleted != null)) {
+            if ((this.metaDataDeleteObjectsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.MetaDataDeleteObjectsCompleted(this, new MetaDataDeleteObjectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.metaDataDeleteObjectsCompletedHandler(this, new MetaDataDeleteObjectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -266,9 +266,9 @@ namespace MelneNor.RenveLia {
         }
         
         private void OnMetaDataDelOperationCompleted(object arg) {
-            if ((this.MetaDataDelCompleted != null)) {
+            if ((this.metaDataDelCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.MetaDataDelCompleted(this, new MetaDataDelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.metaDataDelCompletedHandler(this, new MetaDataDelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -294,9 +294,9 @@ namespace MelneNor.RenveLia {
         }
         
         private void OnMetaDataDelAllOperationCompleted(object arg) {
-            if ((this.MetaDataDelAllCompleted != null)) {
+            if ((this.metaDataDelAllCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.MetaDataDelAllCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.metaDataDelAllCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -327,9 +327,9 @@ namespace MelneNor.RenveLia {
         }
         
         private void OnVideoManagementSystemGetAllOperationCompleted(object arg) {
-            if ((this.VideoManagementSystemGetAllCompleted != null)) {
+            if ((this.videoManagementSystemGetAllCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VideoManagementSystemGetAllCompleted(this, new VideoManagementSystemGetAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.videoManagementSystemGetAllCompletedHandler(this, new VideoManagementSystemGetAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -360,9 +360,9 @@ namespace MelneNor.RenveLia {
         }
         
         private void OnVideoManagementSystemGetOperationCompleted(object arg) {
-            if ((this.VideoManagementSystemGetCompleted != null)) {
+            if ((this.videoManagementSystemGetCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VideoManagementSystemGetCompleted(this, new VideoManagementSystemGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.videoManagementSystemGetCompletedHandler(this, new VideoManagementSystemGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -397,9 +397,9 @@ namespace MelneNor.RenveLia {
         }
         
         private void OnVideoManagementSystemAddOperationCompleted(object arg) {
-            if ((this.VideoManagementSystemAddCompleted != null)) {
+            if ((this.videoManagementSystemAddCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VideoManagementSystemAddCompleted(this, new VideoManagementSystemAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.videoManagementSystemAddCompletedHandler(this, new VideoManagementSystemAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -428,9 +428,9 @@ namespace MelneNor.RenveLia {
         }
         
         private void OnVideoManagementSystemUpdateOperationCompleted(object arg) {
-            if ((this.VideoManagementSystemUpdateCompleted != null)) {
+            if ((this.videoManagementSystemUpdateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VideoManagementSystemUpdateCompleted(this, new VideoManagementSystemUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.videoManagementSystemUpdateCompletedHandler(this, new VideoManagementSystemUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -459,9 +459,9 @@ namespace MelneNor.RenveLia {
         }
         
         private void OnVideoManagementSystemDelOperationCompleted(object arg) {
-            if ((this.VideoManagementSystemDelCompleted != null)) {
+            if ((this.videoManagementSystemDelCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VideoManagementSystemDelCompleted(this, new VideoManagementSystemDelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.videoManagementSystemDelCompletedHandler(this, new VideoManagementSystemDelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -493,9 +493,9 @@ namespace MelneNor.RenveLia {
         }
         
         private void OnVideoManagementSystemAssignSensorsToVmsOperationCompleted(object arg) {
-            if ((this.VideoManagementSystemAssignSensorsToVmsCompleted != null)) {
+            if ((this.videoManagementSystemAssignSensorsToVmsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VideoManagementSystemAssignSensorsToVmsCompleted(this, new VideoManagementSystemAssignSensorsToVmsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.videoManagementSystemAssignSensorsToVmsCompletedHandler(this, new VideoManagementSystemAssignSensorsToVmsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -525,9 +525,9 @@ namespace MelneNor.RenveLia {
         }
         
         private void OnVideoManagementSystemGetAssignedSensorsToVmsOperationCompleted(object arg) {
-            if ((this.VideoManagementSystemGetAssignedSensorsToVmsCompleted != null)) {
+            if ((this.videoManagementSystemGetAssignedSensorsToVmsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VideoManagementSystemGetAssignedSensorsToVmsCompleted(this, new VideoManagementSystemGetAssignedSensorsToVmsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.videoManagementSystemGetAssignedSensorsToVmsCompletedHandler(this, new VideoManagementSystemGetAssignedSensorsToVmsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -555,9 +555,9 @@ namespace MelneNor.RenveLia {
         }
         
         private void OnVideoManagementSystemGetVmsConfigurationListOperationCompleted(object arg) {
-            if ((this.VideoManagementSystemGetVmsConfigurationListCompleted != null)) {
+            if ((this.videoManagementSystemGetVmsConfigurationListCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VideoManagementSystemGetVmsConfigurationListCompleted(this, new VideoManagementSystemGetVmsConfigurationListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.videoManagementSystemGetVmsConfigurationListCompletedHandler(this, new VideoManagementSystemGetVmsConfigurationListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -589,9 +589,9 @@ namespace MelneNor.RenveLia {
         }
         
         private void OnVideoManagementSystemGetSensorsListOperationCompleted(object arg) {
-            if ((this.VideoManagementSystemGetSensorsListCompleted != null)) {
+            if ((this.videoManagementSystemGetSensorsListCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VideoManagementSystemGetSensorsListCompleted(this, new VideoManagementSystemGetSensorsListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.videoManagementSystemGetSensorsListCompletedHandler(this, new VideoManagementSystemGetSensorsListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -616,6 +616,21 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public void VideoManagementSystemGetThumbnailsAsync(int[] vmsCamerasIds) {
             this.VideoManagementSystemGetThumbnailsAsync(vmsCamerasIds, null);
+        }
+        
+        public void VideoManagementSystemGetThumbnailsAsync(int[] vmsCamerasIds, object userState) {
+            if ((this.VideoManagementSystemGetThumbnailsOperationCompleted == null)) {
+                this.VideoManagementSystemGetThumbnailsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnVideoManagementSystemGetThumbnailsOperationCompleted);
+            }
+            this.InvokeAsync("VideoManagementSystemGetThumbnails", new object[] {
+                        vmsCamerasIds}, this.VideoManagementSystemGetThumbnailsOperationCompleted, userState);
+        }
+        
+        private void OnVideoManagementSystemGetThumbnailsOperationCompleted(object arg) {
+            if ((this.videoManagementSystemGetThumbnailsCompletedHandler != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.videoManagementSystemGetThumbnailsCompletedHandler(this, new VideoManagementSystemGetThumbnailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

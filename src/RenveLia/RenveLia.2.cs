@@ -11,20 +11,20 @@ namespace MelneNor.RenveLia {
         /// removal takes away one copy.
         /// </summary>
         public event ScheduleAddCompletedEventHandler ScheduleAddCompleted {
-            add { c += value; }
+            add { scheduleAddCompletedHandler += value; }
             // Removing a handler that was never added leaves the subscriptions unchanged and does
             // not throw.
-            remove { c -= value; }
+            remove { scheduleAddCompletedHandler -= value; }
         }
         
         public event ScheduleDelCompletedEventHandler ScheduleDelCompleted {
-            add { d += value; }
-            remove { d -= value; }
+            add { scheduleDelCompletedHandler += value; }
+            remove { scheduleDelCompletedHandler -= value; }
         }
         
         public event ScheduleUpdateCompletedEventHandler ScheduleUpdateCompleted {
-            add { f += value; }
-            remove { f -= value; }
+            add { scheduleUpdateCompletedHandler += value; }
+            remove { scheduleUpdateCompletedHandler -= value; }
         }
         
         /// <summary>
@@ -33,38 +33,38 @@ namespace MelneNor.RenveLia {
         /// cancelled flags before reading the result.
         /// </summary>
         public event ScheduleGetCompletedEventHandler ScheduleGetCompleted {
-            add { g += value; }
-            remove { g -= value; }
+            add { scheduleGetCompletedHandler += value; }
+            remove { scheduleGetCompletedHandler -= value; }
         }
         
         public event ScheduleAddLinkCompletedEventHandler ScheduleAddLinkCompleted {
-            add { h += value; }
-            remove { h -= value; }
+            add { scheduleAddLinkCompletedHandler += value; }
+            remove { scheduleAddLinkCompletedHandler -= value; }
         }
         
         public event ScheduleDelLinkCompletedEventHandler ScheduleDelLinkCompleted {
-            add { i += value; }
-            remove { i -= value; }
+            add { scheduleDelLinkCompletedHandler += value; }
+            remove { scheduleDelLinkCompletedHandler -= value; }
         }
         
         public event ScheduleHasLinkedEntitiesCompletedEventHandler ScheduleHasLinkedEntitiesCompleted {
-            add { j += value; }
-            remove { j -= value; }
+            add { scheduleHasLinkedEntitiesCompletedHandler += value; }
+            remove { scheduleHasLinkedEntitiesCompletedHandler -= value; }
         }
         
         public event ScheduleGetRuleDefaultInitCompletedEventHandler ScheduleGetRuleDefaultInitCompleted {
-            add { k += value; }
-            remove { k -= value; }
+            add { scheduleGetRuleDefaultInitCompletedHandler += value; }
+            remove { scheduleGetRuleDefaultInitCompletedHandler -= value; }
         }
         
         public event ScheduleGetSystemDefaultCompletedEventHandler ScheduleGetSystemDefaultCompleted {
-            add { l += value; }
-            remove { l -= value; }
+            add { scheduleGetSystemDefaultCompletedHandler += value; }
+            remove { scheduleGetSystemDefaultCompletedHandler -= value; }
         }
         
         public event ScheduleGetAllCompletedEventHandler ScheduleGetAllCompleted {
-            add { m += value; }
-            remove { m -= value; }
+            add { scheduleGetAllCompletedHandler += value; }
+            remove { scheduleGetAllCompletedHandler -= value; }
         }
         
         /// <summary>
@@ -72,43 +72,43 @@ namespace MelneNor.RenveLia {
         /// capabilities and settings.
         /// </summary>
         public event SystemGetSoftwareUpdatesCompletedEventHandler SystemGetSoftwareUpdatesCompleted {
-            add { n += value; }
-            remove { n -= value; }
+            add { systemGetSoftwareUpdatesCompletedHandler += value; }
+            remove { systemGetSoftwareUpdatesCompletedHandler -= value; }
         }
         
         public event SystemGetVersionsCompletedEventHandler SystemGetVersionsCompleted {
-            add { o += value; }
-            remove { o -= value; }
+            add { systemGetVersionsCompletedHandler += value; }
+            remove { systemGetVersionsCompletedHandler -= value; }
         }
         
         public event SystemGetNameCompletedEventHandler SystemGetNameCompleted {
-            add { p += value; }
-            remove { p -= value; }
+            add { systemGetNameCompletedHandler += value; }
+            remove { systemGetNameCompletedHandler -= value; }
         }
         
         public event SystemUpdateNameCompletedEventHandler SystemUpdateNameCompleted {
-            add { q += value; }
-            remove { q -= value; }
+            add { systemUpdateNameCompletedHandler += value; }
+            remove { systemUpdateNameCompletedHandler -= value; }
         }
         
         public event SystemGetCapabilitiesCompletedEventHandler SystemGetCapabilitiesCompleted {
-            add { r += value; }
-            remove { r -= value; }
+            add { systemGetCapabilitiesCompletedHandler += value; }
+            remove { systemGetCapabilitiesCompletedHandler -= value; }
         }
         
         public event SystemSetSettingsCompletedEventHandler SystemSetSettingsCompleted {
-            add { s += value; }
-            remove { s -= value; }
+            add { systemSetSettingsCompletedHandler += value; }
+            remove { systemSetSettingsCompletedHandler -= value; }
         }
         
         public event SystemGetSettingsCompletedEventHandler SystemGetSettingsCompleted {
-            add { t += value; }
-            remove { t -= value; }
+            add { systemGetSettingsCompletedHandler += value; }
+            remove { systemGetSettingsCompletedHandler -= value; }
         }
         
         public event ViSystemGetAllTreeCompletedEventHandler ViSystemGetAllTreeCompleted {
-            add { u += value; }
-            remove { u -= value; }
+            add { viSystemGetAllTreeCompletedHandler += value; }
+            remove { viSystemGetAllTreeCompletedHandler -= value; }
         }
         
         /// <summary>
@@ -116,13 +116,13 @@ namespace MelneNor.RenveLia {
         /// license file, SKUs, rule and feature availability, and evaluation activation.
         /// </summary>
         public event LicenseCountUnitsCompletedEventHandler LicenseCountUnitsCompleted {
-            add { v += value; }
-            remove { v -= value; }
+            add { licenseCountUnitsCompletedHandler += value; }
+            remove { licenseCountUnitsCompletedHandler -= value; }
         }
         
         public event LicenseReloadCompletedEventHandler LicenseReloadCompleted {
-            add { w += value; }
-            remove { w -= value; }
+            add { licenseReloadCompletedHandler += value; }
+            remove { licenseReloadCompletedHandler -= value; }
         }
         
         /// <summary>
@@ -130,38 +130,38 @@ namespace MelneNor.RenveLia {
         /// before any of them are renamed.
         /// </summary>
         public event LicenseApplyLicenseFileCompletedEventHandler LicenseApplyLicenseFileCompleted {
-            add { z += value; }
-            remove { z -= value; }
+            add { licenseApplyLicenseFileCompletedHandler += value; }
+            remove { licenseApplyLicenseFileCompletedHandler -= value; }
         }
         
         public event LicenseSKUGetAllCompletedEventHandler LicenseSKUGetAllCompleted {
-            add { aa += value; }
-            remove { aa -= value; }
+            add { licenseSKUGetAllCompletedHandler += value; }
+            remove { licenseSKUGetAllCompletedHandler -= value; }
         }
         
         public event LicenseResourcesUsageSKUGetAllCompletedEventHandler LicenseResourcesUsageSKUGetAllCompleted {
-            add { ab += value; }
-            remove { ab -= value; }
+            add { licenseResourcesUsageSKUGetAllCompletedHandler += value; }
+            remove { licenseResourcesUsageSKUGetAllCompletedHandler -= value; }
         }
         
         public event LicenseRuleIsAvailableCompletedEventHandler LicenseRuleIsAvailableCompleted {
-            add { ac += value; }
-            remove { ac -= value; }
+            add { licenseRuleIsAvailableCompletedHandler += value; }
+            remove { licenseRuleIsAvailableCompletedHandler -= value; }
         }
         
         public event LicenseRulesAreAvailableCompletedEventHandler LicenseRulesAreAvailableCompleted {
-            add { ad += value; }
-            remove { ad -= value; }
+            add { licenseRulesAreAvailableCompletedHandler += value; }
+            remove { licenseRulesAreAvailableCompletedHandler -= value; }
         }
         
         public event LicenseIsFeatureAvailableCompletedEventHandler LicenseIsFeatureAvailableCompleted {
-            add { ae += value; }
-            remove { ae -= value; }
+            add { licenseIsFeatureAvailableCompletedHandler += value; }
+            remove { licenseIsFeatureAvailableCompletedHandler -= value; }
         }
         
         public event LicenseActivateEvaluationCompletedEventHandler LicenseActivateEvaluationCompleted {
-            add { af += value; }
-            remove { af -= value; }
+            add { licenseActivateEvaluationCompletedHandler += value; }
+            remove { licenseActivateEvaluationCompletedHandler -= value; }
         }
     }
 }

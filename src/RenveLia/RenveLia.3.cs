@@ -43,281 +43,281 @@ namespace MelneNor.RenveLia {
             // ChangeHandler, which is what makes subscribing thread-safe. An added event stays
             // thread-safe only if it does the same with a field of its own.
             add {
-                ChangeHandler(ref this.ag, value, true);
+                ChangeHandler(ref this.licenseActivateLicenseCompletedHandler, value, true);
             }
             // Unsubscribing a handler that was never added leaves the subscribers unchanged.
             remove {
-                ChangeHandler(ref this.ag, value, false);
+                ChangeHandler(ref this.licenseActivateLicenseCompletedHandler, value, false);
             }
         }
         
         /// <remarks/>
         public event LicenseApplyActivationKeyCompletedEventHandler LicenseApplyActivationKeyCompleted {
             add {
-                ChangeHandler(ref this.ah, value, true);
+                ChangeHandler(ref this.licenseApplyActivationKeyCompletedHandler, value, true);
             }
             remove {
-                ChangeHandler(ref this.ah, value, false);
+                ChangeHandler(ref this.licenseApplyActivationKeyCompletedHandler, value, false);
             }
         }
         
         /// <remarks/>
         public event LicenseUpdateLicenseCompletedEventHandler LicenseUpdateLicenseCompleted {
             add {
-                ChangeHandler(ref this.ai, value, true);
+                ChangeHandler(ref this.licenseUpdateLicenseCompletedHandler, value, true);
             }
             remove {
-                ChangeHandler(ref this.ai, value, false);
+                ChangeHandler(ref this.licenseUpdateLicenseCompletedHandler, value, false);
             }
         }
         
         /// <remarks/>
         public event LicenseGetLicenseSerialNumberCompletedEventHandler LicenseGetLicenseSerialNumberCompleted {
             add {
-                ChangeHandler(ref this.aj, value, true);
+                ChangeHandler(ref this.licenseGetLicenseSerialNumberCompletedHandler, value, true);
             }
             remove {
-                ChangeHandler(ref this.aj, value, false);
+                ChangeHandler(ref this.licenseGetLicenseSerialNumberCompletedHandler, value, false);
             }
         }
         
         /// <remarks/>
         public event LicenseGetLicenseStateCompletedEventHandler LicenseGetLicenseStateCompleted {
             add {
-                ChangeHandler(ref this.ak, value, true);
+                ChangeHandler(ref this.licenseGetLicenseStateCompletedHandler, value, true);
             }
             remove {
-                ChangeHandler(ref this.ak, value, false);
+                ChangeHandler(ref this.licenseGetLicenseStateCompletedHandler, value, false);
             }
         }
         
         /// <remarks/>
         public event LicenseSetLicenseSerialNumberCompletedEventHandler LicenseSetLicenseSerialNumberCompleted {
             add {
-                ChangeHandler(ref this.al, value, true);
+                ChangeHandler(ref this.licenseSetLicenseSerialNumberCompletedHandler, value, true);
             }
             remove {
-                ChangeHandler(ref this.al, value, false);
+                ChangeHandler(ref this.licenseSetLicenseSerialNumberCompletedHandler, value, false);
             }
         }
         
         /// <remarks/>
         public event LicesneBackupLicenseCompletedEventHandler LicesneBackupLicenseCompleted {
             add {
-                ChangeHandler(ref this.am, value, true);
+                ChangeHandler(ref this.licesneBackupLicenseCompletedHandler, value, true);
             }
             remove {
-                ChangeHandler(ref this.am, value, false);
+                ChangeHandler(ref this.licesneBackupLicenseCompletedHandler, value, false);
             }
         }
         
         /// <remarks/>
         public event LicenseGetInstallationCodesCompletedEventHandler LicenseGetInstallationCodesCompleted {
             add {
-                ChangeHandler(ref this.an, value, true);
+                ChangeHandler(ref this.licenseGetInstallationCodesCompletedHandler, value, true);
             }
             remove {
-                ChangeHandler(ref this.an, value, false);
+                ChangeHandler(ref this.licenseGetInstallationCodesCompletedHandler, value, false);
             }
         }
         
         /// <remarks/>
         public event LicenseRuleIsAvailableForSensorsCompletedEventHandler LicenseRuleIsAvailableForSensorsCompleted {
             add {
-                ChangeHandler(ref this.ao, value, true);
+                ChangeHandler(ref this.licenseRuleIsAvailableForSensorsCompletedHandler, value, true);
             }
             remove {
-                ChangeHandler(ref this.ao, value, false);
+                ChangeHandler(ref this.licenseRuleIsAvailableForSensorsCompletedHandler, value, false);
             }
         }
         
         /// <remarks/>
         public event LicenseCanUpgradeSoftwareCompletedEventHandler LicenseCanUpgradeSoftwareCompleted {
             add {
-                ChangeHandler(ref this.ap, value, true);
+                ChangeHandler(ref this.licenseCanUpgradeSoftwareCompletedHandler, value, true);
             }
             remove {
-                ChangeHandler(ref this.ap, value, false);
+                ChangeHandler(ref this.licenseCanUpgradeSoftwareCompletedHandler, value, false);
             }
         }
         
         /// <remarks/>
         public event LicesneDeactivateLicenseCompletedEventHandler LicesneDeactivateLicenseCompleted {
             add {
-                ChangeHandler(ref this.aq, value, true);
+                ChangeHandler(ref this.licesneDeactivateLicenseCompletedHandler, value, true);
             }
             remove {
-                ChangeHandler(ref this.aq, value, false);
+                ChangeHandler(ref this.licesneDeactivateLicenseCompletedHandler, value, false);
             }
         }
         
         /// <remarks/>
         public event LicenseIsActivationServerAvailableCompletedEventHandler LicenseIsActivationServerAvailableCompleted {
             add {
-                ChangeHandler(ref this.ar, value, true);
+                ChangeHandler(ref this.licenseIsActivationServerAvailableCompletedHandler, value, true);
             }
             remove {
-                ChangeHandler(ref this.ar, value, false);
+                ChangeHandler(ref this.licenseIsActivationServerAvailableCompletedHandler, value, false);
             }
         }
         
         /// <remarks/>
         public event UserDelCompletedEventHandler UserDelCompleted {
             add {
-                ChangeHandler(ref this.at, value, true);
+                ChangeHandler(ref this.userDelCompletedHandler, value, true);
             }
             remove {
-                ChangeHandler(ref this.at, value, false);
+                ChangeHandler(ref this.userDelCompletedHandler, value, false);
             }
         }
         
         /// <remarks/>
         public event UserGetCompletedEventHandler UserGetCompleted {
             add {
-                ChangeHandler(ref this.au, value, true);
+                ChangeHandler(ref this.userGetCompletedHandler, value, true);
             }
             remove {
-                ChangeHandler(ref this.au, value, false);
+                ChangeHandler(ref this.userGetCompletedHandler, value, false);
             }
         }
         
         /// <remarks/>
         public event UserAddCompletedEventHandler UserAddCompleted {
             add {
-                ChangeHandler(ref this.av, value, true);
+                ChangeHandler(ref this.userAddCompletedHandler, value, true);
             }
             remove {
-                ChangeHandler(ref this.av, value, false);
+                ChangeHandler(ref this.userAddCompletedHandler, value, false);
             }
         }
         
         /// <remarks/>
         public event UserModifyCompletedEventHandler UserModifyCompleted {
             add {
-                ChangeHandler(ref this.aw, value, true);
+                ChangeHandler(ref this.userModifyCompletedHandler, value, true);
             }
             remove {
-                ChangeHandler(ref this.aw, value, false);
+                ChangeHandler(ref this.userModifyCompletedHandler, value, false);
             }
         }
         
         /// <remarks/>
         public event UserGetAllCompletedEventHandler UserGetAllCompleted {
             add {
-                ChangeHandler(ref this.ax, value, true);
+                ChangeHandler(ref this.userGetAllCompletedHandler, value, true);
             }
             remove {
-                ChangeHandler(ref this.ax, value, false);
+                ChangeHandler(ref this.userGetAllCompletedHandler, value, false);
             }
         }
         
         /// <remarks/>
         public event SiteGetAllCompletedEventHandler SiteGetAllCompleted {
             add {
-                ChangeHandler(ref this.ay, value, true);
+                ChangeHandler(ref this.siteGetAllCompletedHandler, value, true);
             }
             remove {
-                ChangeHandler(ref this.ay, value, false);
+                ChangeHandler(ref this.siteGetAllCompletedHandler, value, false);
             }
         }
         
         /// <remarks/>
         public event SiteGetAgentsCompletedEventHandler SiteGetAgentsCompleted {
             add {
-                ChangeHandler(ref this.az, value, true);
+                ChangeHandler(ref this.siteGetAgentsCompletedHandler, value, true);
             }
             remove {
-                ChangeHandler(ref this.az, value, false);
+                ChangeHandler(ref this.siteGetAgentsCompletedHandler, value, false);
             }
         }
         
         /// <remarks/>
         public event SiteAddCompletedEventHandler SiteAddCompleted {
             add {
-                ChangeHandler(ref this.ba, value, true);
+                ChangeHandler(ref this.siteAddCompletedHandler, value, true);
             }
             remove {
-                ChangeHandler(ref this.ba, value, false);
+                ChangeHandler(ref this.siteAddCompletedHandler, value, false);
             }
         }
         
         /// <remarks/>
         public event SiteDelCompletedEventHandler SiteDelCompleted {
             add {
-                ChangeHandler(ref this.bb, value, true);
+                ChangeHandler(ref this.siteDelCompletedHandler, value, true);
             }
             remove {
-                ChangeHandler(ref this.bb, value, false);
+                ChangeHandler(ref this.siteDelCompletedHandler, value, false);
             }
         }
         
         /// <remarks/>
         public event SiteGetCompletedEventHandler SiteGetCompleted {
             add {
-                ChangeHandler(ref this.bc, value, true);
+                ChangeHandler(ref this.siteGetCompletedHandler, value, true);
             }
             remove {
-                ChangeHandler(ref this.bc, value, false);
+                ChangeHandler(ref this.siteGetCompletedHandler, value, false);
             }
         }
         
         /// <remarks/>
         public event SiteUpdateCompletedEventHandler SiteUpdateCompleted {
             add {
-                ChangeHandler(ref this.bd, value, true);
+                ChangeHandler(ref this.siteUpdateCompletedHandler, value, true);
             }
             remove {
-                ChangeHandler(ref this.bd, value, false);
+                ChangeHandler(ref this.siteUpdateCompletedHandler, value, false);
             }
         }
         
         /// <remarks/>
         public event AgentGetAllCompletedEventHandler AgentGetAllCompleted {
             add {
-                ChangeHandler(ref this.be, value, true);
+                ChangeHandler(ref this.agentGetAllCompletedHandler, value, true);
             }
             remove {
-                ChangeHandler(ref this.be, value, false);
+                ChangeHandler(ref this.agentGetAllCompletedHandler, value, false);
             }
         }
         
         /// <remarks/>
         public event AgentGetCompletedEventHandler AgentGetCompleted {
             add {
-                ChangeHandler(ref this.bf, value, true);
+                ChangeHandler(ref this.agentGetCompletedHandler, value, true);
             }
             remove {
-                ChangeHandler(ref this.bf, value, false);
+                ChangeHandler(ref this.agentGetCompletedHandler, value, false);
             }
         }
         
         /// <remarks/>
         public event AgentGetVideoSensorsCompletedEventHandler AgentGetVideoSensorsCompleted {
             add {
-                ChangeHandler(ref this.bg, value, true);
+                ChangeHandler(ref this.agentGetVideoSensorsCompletedHandler, value, true);
             }
             remove {
-                ChangeHandler(ref this.bg, value, false);
+                ChangeHandler(ref this.agentGetVideoSensorsCompletedHandler, value, false);
             }
         }
         
         /// <remarks/>
         public event AgentGetPtzInterfacesCompletedEventHandler AgentGetPtzInterfacesCompleted {
             add {
-                ChangeHandler(ref this.bh, value, true);
+                ChangeHandler(ref this.agentGetPtzInterfacesCompletedHandler, value, true);
             }
             remove {
-                ChangeHandler(ref this.bh, value, false);
+                ChangeHandler(ref this.agentGetPtzInterfacesCompletedHandler, value, false);
             }
         }
         
         /// <remarks/>
         public event AgentQueryCompletedEventHandler AgentQueryCompleted {
             add {
-                ChangeHandler(ref this.bi, value, true);
+                ChangeHandler(ref this.agentQueryCompletedHandler, value, true);
             }
             remove {
-                ChangeHandler(ref this.bi, value, false);
+                ChangeHandler(ref this.agentQueryCompletedHandler, value, false);
             }
         }
     }

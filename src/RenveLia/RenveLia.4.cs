@@ -16,7 +16,7 @@ namespace MelneNor.RenveLia {
                 AgentAddLiveCompletedEventHandler previous;
                 // Read once before the loop. After a failed swap the loop reuses the value
                 // CompareExchange returned instead of reading the field again.
-                AgentAddLiveCompletedEventHandler current = this.bj;
+                AgentAddLiveCompletedEventHandler current = this.agentAddLiveCompletedHandler;
                 // The loop ends only when CompareExchange returns exactly the snapshot passed in,
                 // which means this thread's swap took effect. The test uses reference identity
                 // because delegate == compares invocation lists by value, so an equal-looking
@@ -36,7 +36,7 @@ namespace MelneNor.RenveLia {
                     // returns what the field held at that moment. If another thread subscribed or
                     // unsubscribed in between, nothing is stored and the returned value becomes
                     // the next snapshot, so neither thread's change is lost.
-                    current = ((AgentAddLiveCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.bj, updated, previous)));
+                    current = ((AgentAddLiveCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.agentAddLiveCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -44,7 +44,7 @@ namespace MelneNor.RenveLia {
             // add could drop the handler just added.
             remove {
                 AgentAddLiveCompletedEventHandler previous;
-                AgentAddLiveCompletedEventHandler current = this.bj;
+                AgentAddLiveCompletedEventHandler current = this.agentAddLiveCompletedHandler;
                 // Example: with [h1,h2] stored, removing h1 while another thread adds h3 ends as
                 // [h2,h3] whichever swap lands first, because the loser recomputes from the
                 // winner's result.
@@ -57,7 +57,7 @@ namespace MelneNor.RenveLia {
                     AgentAddLiveCompletedEventHandler updated = ((AgentAddLiveCompletedEventHandler)(System.Delegate.Remove(previous, value)));
                     // Delegates are immutable, so any reader of the field sees either the whole
                     // old invocation list or the whole new one, never a half-edited one.
-                    current = ((AgentAddLiveCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.bj, updated, previous)));
+                    current = ((AgentAddLiveCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.agentAddLiveCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -70,23 +70,23 @@ namespace MelneNor.RenveLia {
         public event AgentUpdateCompletedEventHandler AgentUpdateCompleted {
             add {
                 AgentUpdateCompletedEventHandler previous;
-                AgentUpdateCompletedEventHandler current = this.bk;
+                AgentUpdateCompletedEventHandler current = this.agentUpdateCompletedHandler;
                 do {
                     previous = current;
                     AgentUpdateCompletedEventHandler updated = ((AgentUpdateCompletedEventHandler)(System.Delegate.Combine(previous, value)));
                     // The swap targets only this event's field. Sharing one field between two
                     // events would merge their subscriber lists.
-                    current = ((AgentUpdateCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.bk, updated, previous)));
+                    current = ((AgentUpdateCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.agentUpdateCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
             remove {
                 AgentUpdateCompletedEventHandler previous;
-                AgentUpdateCompletedEventHandler current = this.bk;
+                AgentUpdateCompletedEventHandler current = this.agentUpdateCompletedHandler;
                 do {
                     previous = current;
                     AgentUpdateCompletedEventHandler updated = ((AgentUpdateCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((AgentUpdateCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.bk, updated, previous)));
+                    current = ((AgentUpdateCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.agentUpdateCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -99,21 +99,21 @@ namespace MelneNor.RenveLia {
         public event AgentDelCompletedEventHandler AgentDelCompleted {
             add {
                 AgentDelCompletedEventHandler previous;
-                AgentDelCompletedEventHandler current = this.bl;
+                AgentDelCompletedEventHandler current = this.agentDelCompletedHandler;
                 do {
                     previous = current;
                     AgentDelCompletedEventHandler updated = ((AgentDelCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((AgentDelCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.bl, updated, previous)));
+                    current = ((AgentDelCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.agentDelCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
             remove {
                 AgentDelCompletedEventHandler previous;
-                AgentDelCompletedEventHandler current = this.bl;
+                AgentDelCompletedEventHandler current = this.agentDelCompletedHandler;
                 do {
                     previous = current;
                     AgentDelCompletedEventHandler updated = ((AgentDelCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((AgentDelCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.bl, updated, previous)));
+                    current = ((AgentDelCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.agentDelCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -126,21 +126,21 @@ namespace MelneNor.RenveLia {
         public event AgentMoveToSiteCompletedEventHandler AgentMoveToSiteCompleted {
             add {
                 AgentMoveToSiteCompletedEventHandler previous;
-                AgentMoveToSiteCompletedEventHandler current = this.bm;
+                AgentMoveToSiteCompletedEventHandler current = this.agentMoveToSiteCompletedHandler;
                 do {
                     previous = current;
                     AgentMoveToSiteCompletedEventHandler updated = ((AgentMoveToSiteCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((AgentMoveToSiteCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.bm, updated, previous)));
+                    current = ((AgentMoveToSiteCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.agentMoveToSiteCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
             remove {
                 AgentMoveToSiteCompletedEventHandler previous;
-                AgentMoveToSiteCompletedEventHandler current = this.bm;
+                AgentMoveToSiteCompletedEventHandler current = this.agentMoveToSiteCompletedHandler;
                 do {
                     previous = current;
                     AgentMoveToSiteCompletedEventHandler updated = ((AgentMoveToSiteCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((AgentMoveToSiteCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.bm, updated, previous)));
+                    current = ((AgentMoveToSiteCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.agentMoveToSiteCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -153,21 +153,21 @@ namespace MelneNor.RenveLia {
         public event VideoSensorGetCompletedEventHandler VideoSensorGetCompleted {
             add {
                 VideoSensorGetCompletedEventHandler previous;
-                VideoSensorGetCompletedEventHandler current = this.bn;
+                VideoSensorGetCompletedEventHandler current = this.videoSensorGetCompletedHandler;
                 do {
                     previous = current;
                     VideoSensorGetCompletedEventHandler updated = ((VideoSensorGetCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((VideoSensorGetCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.bn, updated, previous)));
+                    current = ((VideoSensorGetCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
             remove {
                 VideoSensorGetCompletedEventHandler previous;
-                VideoSensorGetCompletedEventHandler current = this.bn;
+                VideoSensorGetCompletedEventHandler current = this.videoSensorGetCompletedHandler;
                 do {
                     previous = current;
                     VideoSensorGetCompletedEventHandler updated = ((VideoSensorGetCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((VideoSensorGetCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.bn, updated, previous)));
+                    current = ((VideoSensorGetCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -179,21 +179,21 @@ namespace MelneNor.RenveLia {
         public event VideoSensorGetSensorIdByHostCompletedEventHandler VideoSensorGetSensorIdByHostCompleted {
             add {
                 VideoSensorGetSensorIdByHostCompletedEventHandler previous;
-                VideoSensorGetSensorIdByHostCompletedEventHandler current = this.bo;
+                VideoSensorGetSensorIdByHostCompletedEventHandler current = this.videoSensorGetSensorIdByHostCompletedHandler;
                 do {
                     previous = current;
                     VideoSensorGetSensorIdByHostCompletedEventHandler updated = ((VideoSensorGetSensorIdByHostCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((VideoSensorGetSensorIdByHostCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.bo, updated, previous)));
+                    current = ((VideoSensorGetSensorIdByHostCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetSensorIdByHostCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
             remove {
                 VideoSensorGetSensorIdByHostCompletedEventHandler previous;
-                VideoSensorGetSensorIdByHostCompletedEventHandler current = this.bo;
+                VideoSensorGetSensorIdByHostCompletedEventHandler current = this.videoSensorGetSensorIdByHostCompletedHandler;
                 do {
                     previous = current;
                     VideoSensorGetSensorIdByHostCompletedEventHandler updated = ((VideoSensorGetSensorIdByHostCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((VideoSensorGetSensorIdByHostCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.bo, updated, previous)));
+                    current = ((VideoSensorGetSensorIdByHostCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetSensorIdByHostCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -206,21 +206,21 @@ namespace MelneNor.RenveLia {
         public event VideoSensorGetFilteredCompletedEventHandler VideoSensorGetFilteredCompleted {
             add {
                 VideoSensorGetFilteredCompletedEventHandler previous;
-                VideoSensorGetFilteredCompletedEventHandler current = this.bp;
+                VideoSensorGetFilteredCompletedEventHandler current = this.videoSensorGetFilteredCompletedHandler;
                 do {
                     previous = current;
                     VideoSensorGetFilteredCompletedEventHandler updated = ((VideoSensorGetFilteredCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((VideoSensorGetFilteredCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.bp, updated, previous)));
+                    current = ((VideoSensorGetFilteredCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetFilteredCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
             remove {
                 VideoSensorGetFilteredCompletedEventHandler previous;
-                VideoSensorGetFilteredCompletedEventHandler current = this.bp;
+                VideoSensorGetFilteredCompletedEventHandler current = this.videoSensorGetFilteredCompletedHandler;
                 do {
                     previous = current;
                     VideoSensorGetFilteredCompletedEventHandler updated = ((VideoSensorGetFilteredCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((VideoSensorGetFilteredCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.bp, updated, previous)));
+                    current = ((VideoSensorGetFilteredCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetFilteredCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -233,21 +233,21 @@ namespace MelneNor.RenveLia {
         public event VideoSensorGetPtzPresetsCompletedEventHandler VideoSensorGetPtzPresetsCompleted {
             add {
                 VideoSensorGetPtzPresetsCompletedEventHandler previous;
-                VideoSensorGetPtzPresetsCompletedEventHandler current = this.bq;
+                VideoSensorGetPtzPresetsCompletedEventHandler current = this.videoSensorGetPtzPresetsCompletedHandler;
                 do {
                     previous = current;
                     VideoSensorGetPtzPresetsCompletedEventHandler updated = ((VideoSensorGetPtzPresetsCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((VideoSensorGetPtzPresetsCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.bq, updated, previous)));
+                    current = ((VideoSensorGetPtzPresetsCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetPtzPresetsCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
             remove {
                 VideoSensorGetPtzPresetsCompletedEventHandler previous;
-                VideoSensorGetPtzPresetsCompletedEventHandler current = this.bq;
+                VideoSensorGetPtzPresetsCompletedEventHandler current = this.videoSensorGetPtzPresetsCompletedHandler;
                 do {
                     previous = current;
                     VideoSensorGetPtzPresetsCompletedEventHandler updated = ((VideoSensorGetPtzPresetsCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((VideoSensorGetPtzPresetsCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.bq, updated, previous)));
+                    current = ((VideoSensorGetPtzPresetsCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetPtzPresetsCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -260,21 +260,21 @@ namespace MelneNor.RenveLia {
         public event VideoSensorUpdatePtzPresetCompletedEventHandler VideoSensorUpdatePtzPresetCompleted {
             add {
                 VideoSensorUpdatePtzPresetCompletedEventHandler previous;
-                VideoSensorUpdatePtzPresetCompletedEventHandler current = this.br;
+                VideoSensorUpdatePtzPresetCompletedEventHandler current = this.videoSensorUpdatePtzPresetCompletedHandler;
                 do {
                     previous = current;
                     VideoSensorUpdatePtzPresetCompletedEventHandler updated = ((VideoSensorUpdatePtzPresetCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((VideoSensorUpdatePtzPresetCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.br, updated, previous)));
+                    current = ((VideoSensorUpdatePtzPresetCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorUpdatePtzPresetCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
             remove {
                 VideoSensorUpdatePtzPresetCompletedEventHandler previous;
-                VideoSensorUpdatePtzPresetCompletedEventHandler current = this.br;
+                VideoSensorUpdatePtzPresetCompletedEventHandler current = this.videoSensorUpdatePtzPresetCompletedHandler;
                 do {
                     previous = current;
                     VideoSensorUpdatePtzPresetCompletedEventHandler updated = ((VideoSensorUpdatePtzPresetCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((VideoSensorUpdatePtzPresetCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.br, updated, previous)));
+                    current = ((VideoSensorUpdatePtzPresetCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorUpdatePtzPresetCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -287,21 +287,21 @@ namespace MelneNor.RenveLia {
         public event VideoSensorAddPtzPresetCompletedEventHandler VideoSensorAddPtzPresetCompleted {
             add {
                 VideoSensorAddPtzPresetCompletedEventHandler previous;
-                VideoSensorAddPtzPresetCompletedEventHandler current = this.bs;
+                VideoSensorAddPtzPresetCompletedEventHandler current = this.videoSensorAddPtzPresetCompletedHandler;
                 do {
                     previous = current;
                     VideoSensorAddPtzPresetCompletedEventHandler updated = ((VideoSensorAddPtzPresetCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((VideoSensorAddPtzPresetCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.bs, updated, previous)));
+                    current = ((VideoSensorAddPtzPresetCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorAddPtzPresetCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
             remove {
                 VideoSensorAddPtzPresetCompletedEventHandler previous;
-                VideoSensorAddPtzPresetCompletedEventHandler current = this.bs;
+                VideoSensorAddPtzPresetCompletedEventHandler current = this.videoSensorAddPtzPresetCompletedHandler;
                 do {
                     previous = current;
                     VideoSensorAddPtzPresetCompletedEventHandler updated = ((VideoSensorAddPtzPresetCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((VideoSensorAddPtzPresetCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.bs, updated, previous)));
+                    current = ((VideoSensorAddPtzPresetCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorAddPtzPresetCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -314,21 +314,21 @@ namespace MelneNor.RenveLia {
         public event VideoSensorDeletePtzPresetCompletedEventHandler VideoSensorDeletePtzPresetCompleted {
             add {
                 VideoSensorDeletePtzPresetCompletedEventHandler previous;
-                VideoSensorDeletePtzPresetCompletedEventHandler current = this.bt;
+                VideoSensorDeletePtzPresetCompletedEventHandler current = this.videoSensorDeletePtzPresetCompletedHandler;
                 do {
                     previous = current;
                     VideoSensorDeletePtzPresetCompletedEventHandler updated = ((VideoSensorDeletePtzPresetCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((VideoSensorDeletePtzPresetCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.bt, updated, previous)));
+                    current = ((VideoSensorDeletePtzPresetCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorDeletePtzPresetCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
             remove {
                 VideoSensorDeletePtzPresetCompletedEventHandler previous;
-                VideoSensorDeletePtzPresetCompletedEventHandler current = this.bt;
+                VideoSensorDeletePtzPresetCompletedEventHandler current = this.videoSensorDeletePtzPresetCompletedHandler;
                 do {
                     previous = current;
                     VideoSensorDeletePtzPresetCompletedEventHandler updated = ((VideoSensorDeletePtzPresetCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((VideoSensorDeletePtzPresetCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.bt, updated, previous)));
+                    current = ((VideoSensorDeletePtzPresetCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorDeletePtzPresetCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -341,21 +341,21 @@ namespace MelneNor.RenveLia {
         public event VideoSensorUpdateCompletedEventHandler VideoSensorUpdateCompleted {
             add {
                 VideoSensorUpdateCompletedEventHandler previous;
-                VideoSensorUpdateCompletedEventHandler current = this.bu;
+                VideoSensorUpdateCompletedEventHandler current = this.videoSensorUpdateCompletedHandler;
                 do {
                     previous = current;
                     VideoSensorUpdateCompletedEventHandler updated = ((VideoSensorUpdateCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((VideoSensorUpdateCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.bu, updated, previous)));
+                    current = ((VideoSensorUpdateCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorUpdateCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
             remove {
                 VideoSensorUpdateCompletedEventHandler previous;
-                VideoSensorUpdateCompletedEventHandler current = this.bu;
+                VideoSensorUpdateCompletedEventHandler current = this.videoSensorUpdateCompletedHandler;
                 do {
                     previous = current;
                     VideoSensorUpdateCompletedEventHandler updated = ((VideoSensorUpdateCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((VideoSensorUpdateCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.bu, updated, previous)));
+                    current = ((VideoSensorUpdateCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorUpdateCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -368,21 +368,21 @@ namespace MelneNor.RenveLia {
         public event PtzInterfaceUpdateCompletedEventHandler PtzInterfaceUpdateCompleted {
             add {
                 PtzInterfaceUpdateCompletedEventHandler previous;
-                PtzInterfaceUpdateCompletedEventHandler current = this.bv;
+                PtzInterfaceUpdateCompletedEventHandler current = this.ptzInterfaceUpdateCompletedHandler;
                 do {
                     previous = current;
                     PtzInterfaceUpdateCompletedEventHandler updated = ((PtzInterfaceUpdateCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((PtzInterfaceUpdateCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.bv, updated, previous)));
+                    current = ((PtzInterfaceUpdateCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.ptzInterfaceUpdateCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
             remove {
                 PtzInterfaceUpdateCompletedEventHandler previous;
-                PtzInterfaceUpdateCompletedEventHandler current = this.bv;
+                PtzInterfaceUpdateCompletedEventHandler current = this.ptzInterfaceUpdateCompletedHandler;
                 do {
                     previous = current;
                     PtzInterfaceUpdateCompletedEventHandler updated = ((PtzInterfaceUpdateCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((PtzInterfaceUpdateCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.bv, updated, previous)));
+                    current = ((PtzInterfaceUpdateCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.ptzInterfaceUpdateCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -395,21 +395,21 @@ namespace MelneNor.RenveLia {
         public event PtzParamsUpdateCompletedEventHandler PtzParamsUpdateCompleted {
             add {
                 PtzParamsUpdateCompletedEventHandler previous;
-                PtzParamsUpdateCompletedEventHandler current = this.bw;
+                PtzParamsUpdateCompletedEventHandler current = this.ptzParamsUpdateCompletedHandler;
                 do {
                     previous = current;
                     PtzParamsUpdateCompletedEventHandler updated = ((PtzParamsUpdateCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((PtzParamsUpdateCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.bw, updated, previous)));
+                    current = ((PtzParamsUpdateCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.ptzParamsUpdateCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
             remove {
                 PtzParamsUpdateCompletedEventHandler previous;
-                PtzParamsUpdateCompletedEventHandler current = this.bw;
+                PtzParamsUpdateCompletedEventHandler current = this.ptzParamsUpdateCompletedHandler;
                 do {
                     previous = current;
                     PtzParamsUpdateCompletedEventHandler updated = ((PtzParamsUpdateCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((PtzParamsUpdateCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.bw, updated, previous)));
+                    current = ((PtzParamsUpdateCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.ptzParamsUpdateCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -422,21 +422,21 @@ namespace MelneNor.RenveLia {
         public event PtzParamsGetCompletedEventHandler PtzParamsGetCompleted {
             add {
                 PtzParamsGetCompletedEventHandler previous;
-                PtzParamsGetCompletedEventHandler current = this.bx;
+                PtzParamsGetCompletedEventHandler current = this.ptzParamsGetCompletedHandler;
                 do {
                     previous = current;
                     PtzParamsGetCompletedEventHandler updated = ((PtzParamsGetCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((PtzParamsGetCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.bx, updated, previous)));
+                    current = ((PtzParamsGetCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.ptzParamsGetCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
             remove {
                 PtzParamsGetCompletedEventHandler previous;
-                PtzParamsGetCompletedEventHandler current = this.bx;
+                PtzParamsGetCompletedEventHandler current = this.ptzParamsGetCompletedHandler;
                 do {
                     previous = current;
                     PtzParamsGetCompletedEventHandler updated = ((PtzParamsGetCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((PtzParamsGetCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.bx, updated, previous)));
+                    current = ((PtzParamsGetCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.ptzParamsGetCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -449,21 +449,21 @@ namespace MelneNor.RenveLia {
         public event VideoSensorStartAslCompletedEventHandler VideoSensorStartAslCompleted {
             add {
                 VideoSensorStartAslCompletedEventHandler previous;
-                VideoSensorStartAslCompletedEventHandler current = this.bz;
+                VideoSensorStartAslCompletedEventHandler current = this.videoSensorStartAslCompletedHandler;
                 do {
                     previous = current;
                     VideoSensorStartAslCompletedEventHandler updated = ((VideoSensorStartAslCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((VideoSensorStartAslCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.bz, updated, previous)));
+                    current = ((VideoSensorStartAslCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorStartAslCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
             remove {
                 VideoSensorStartAslCompletedEventHandler previous;
-                VideoSensorStartAslCompletedEventHandler current = this.bz;
+                VideoSensorStartAslCompletedEventHandler current = this.videoSensorStartAslCompletedHandler;
                 do {
                     previous = current;
                     VideoSensorStartAslCompletedEventHandler updated = ((VideoSensorStartAslCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((VideoSensorStartAslCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.bz, updated, previous)));
+                    current = ((VideoSensorStartAslCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorStartAslCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -476,21 +476,21 @@ namespace MelneNor.RenveLia {
         public event VideoSensorStopAslCompletedEventHandler VideoSensorStopAslCompleted {
             add {
                 VideoSensorStopAslCompletedEventHandler previous;
-                VideoSensorStopAslCompletedEventHandler current = this.ca;
+                VideoSensorStopAslCompletedEventHandler current = this.videoSensorStopAslCompletedHandler;
                 do {
                     previous = current;
                     VideoSensorStopAslCompletedEventHandler updated = ((VideoSensorStopAslCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((VideoSensorStopAslCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.ca, updated, previous)));
+                    current = ((VideoSensorStopAslCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorStopAslCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
             remove {
                 VideoSensorStopAslCompletedEventHandler previous;
-                VideoSensorStopAslCompletedEventHandler current = this.ca;
+                VideoSensorStopAslCompletedEventHandler current = this.videoSensorStopAslCompletedHandler;
                 do {
                     previous = current;
                     VideoSensorStopAslCompletedEventHandler updated = ((VideoSensorStopAslCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((VideoSensorStopAslCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.ca, updated, previous)));
+                    current = ((VideoSensorStopAslCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorStopAslCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -503,21 +503,21 @@ namespace MelneNor.RenveLia {
         public event VideoSensorEnableMetadataRecordingCompletedEventHandler VideoSensorEnableMetadataRecordingCompleted {
             add {
                 VideoSensorEnableMetadataRecordingCompletedEventHandler previous;
-                VideoSensorEnableMetadataRecordingCompletedEventHandler current = this.cb;
+                VideoSensorEnableMetadataRecordingCompletedEventHandler current = this.videoSensorEnableMetadataRecordingCompletedHandler;
                 do {
                     previous = current;
                     VideoSensorEnableMetadataRecordingCompletedEventHandler updated = ((VideoSensorEnableMetadataRecordingCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((VideoSensorEnableMetadataRecordingCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.cb, updated, previous)));
+                    current = ((VideoSensorEnableMetadataRecordingCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorEnableMetadataRecordingCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
             remove {
                 VideoSensorEnableMetadataRecordingCompletedEventHandler previous;
-                VideoSensorEnableMetadataRecordingCompletedEventHandler current = this.cb;
+                VideoSensorEnableMetadataRecordingCompletedEventHandler current = this.videoSensorEnableMetadataRecordingCompletedHandler;
                 do {
                     previous = current;
                     VideoSensorEnableMetadataRecordingCompletedEventHandler updated = ((VideoSensorEnableMetadataRecordingCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((VideoSensorEnableMetadataRecordingCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.cb, updated, previous)));
+                    current = ((VideoSensorEnableMetadataRecordingCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorEnableMetadataRecordingCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -530,21 +530,21 @@ namespace MelneNor.RenveLia {
         public event VideoSensorEnableBICompletedEventHandler VideoSensorEnableBICompleted {
             add {
                 VideoSensorEnableBICompletedEventHandler previous;
-                VideoSensorEnableBICompletedEventHandler current = this.cc;
+                VideoSensorEnableBICompletedEventHandler current = this.videoSensorEnableBICompletedHandler;
                 do {
                     previous = current;
                     VideoSensorEnableBICompletedEventHandler updated = ((VideoSensorEnableBICompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((VideoSensorEnableBICompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.cc, updated, previous)));
+                    current = ((VideoSensorEnableBICompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorEnableBICompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
             remove {
                 VideoSensorEnableBICompletedEventHandler previous;
-                VideoSensorEnableBICompletedEventHandler current = this.cc;
+                VideoSensorEnableBICompletedEventHandler current = this.videoSensorEnableBICompletedHandler;
                 do {
                     previous = current;
                     VideoSensorEnableBICompletedEventHandler updated = ((VideoSensorEnableBICompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((VideoSensorEnableBICompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.cc, updated, previous)));
+                    current = ((VideoSensorEnableBICompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorEnableBICompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -557,21 +557,21 @@ namespace MelneNor.RenveLia {
         public event VideoSensorGetRulesCompletedEventHandler VideoSensorGetRulesCompleted {
             add {
                 VideoSensorGetRulesCompletedEventHandler previous;
-                VideoSensorGetRulesCompletedEventHandler current = this.cd;
+                VideoSensorGetRulesCompletedEventHandler current = this.videoSensorGetRulesCompletedHandler;
                 do {
                     previous = current;
                     VideoSensorGetRulesCompletedEventHandler updated = ((VideoSensorGetRulesCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((VideoSensorGetRulesCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.cd, updated, previous)));
+                    current = ((VideoSensorGetRulesCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetRulesCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
             remove {
                 VideoSensorGetRulesCompletedEventHandler previous;
-                VideoSensorGetRulesCompletedEventHandler current = this.cd;
+                VideoSensorGetRulesCompletedEventHandler current = this.videoSensorGetRulesCompletedHandler;
                 do {
                     previous = current;
                     VideoSensorGetRulesCompletedEventHandler updated = ((VideoSensorGetRulesCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((VideoSensorGetRulesCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.cd, updated, previous)));
+                    current = ((VideoSensorGetRulesCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetRulesCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -584,21 +584,21 @@ namespace MelneNor.RenveLia {
         public event VideoSensorGetRulesBySensorExternalIdCompletedEventHandler VideoSensorGetRulesBySensorExternalIdCompleted {
             add {
                 VideoSensorGetRulesBySensorExternalIdCompletedEventHandler previous;
-                VideoSensorGetRulesBySensorExternalIdCompletedEventHandler current = this.ce;
+                VideoSensorGetRulesBySensorExternalIdCompletedEventHandler current = this.videoSensorGetRulesBySensorExternalIdCompletedHandler;
                 do {
                     previous = current;
                     VideoSensorGetRulesBySensorExternalIdCompletedEventHandler updated = ((VideoSensorGetRulesBySensorExternalIdCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((VideoSensorGetRulesBySensorExternalIdCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.ce, updated, previous)));
+                    current = ((VideoSensorGetRulesBySensorExternalIdCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetRulesBySensorExternalIdCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
             remove {
                 VideoSensorGetRulesBySensorExternalIdCompletedEventHandler previous;
-                VideoSensorGetRulesBySensorExternalIdCompletedEventHandler current = this.ce;
+                VideoSensorGetRulesBySensorExternalIdCompletedEventHandler current = this.videoSensorGetRulesBySensorExternalIdCompletedHandler;
                 do {
                     previous = current;
                     VideoSensorGetRulesBySensorExternalIdCompletedEventHandler updated = ((VideoSensorGetRulesBySensorExternalIdCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((VideoSensorGetRulesBySensorExternalIdCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.ce, updated, previous)));
+                    current = ((VideoSensorGetRulesBySensorExternalIdCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetRulesBySensorExternalIdCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -611,21 +611,21 @@ namespace MelneNor.RenveLia {
         public event VideoSensorGetFrameCompletedEventHandler VideoSensorGetFrameCompleted {
             add {
                 VideoSensorGetFrameCompletedEventHandler previous;
-                VideoSensorGetFrameCompletedEventHandler current = this.cf;
+                VideoSensorGetFrameCompletedEventHandler current = this.videoSensorGetFrameCompletedHandler;
                 do {
                     previous = current;
                     VideoSensorGetFrameCompletedEventHandler updated = ((VideoSensorGetFrameCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((VideoSensorGetFrameCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.cf, updated, previous)));
+                    current = ((VideoSensorGetFrameCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetFrameCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
             remove {
                 VideoSensorGetFrameCompletedEventHandler previous;
-                VideoSensorGetFrameCompletedEventHandler current = this.cf;
+                VideoSensorGetFrameCompletedEventHandler current = this.videoSensorGetFrameCompletedHandler;
                 do {
                     previous = current;
                     VideoSensorGetFrameCompletedEventHandler updated = ((VideoSensorGetFrameCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((VideoSensorGetFrameCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.cf, updated, previous)));
+                    current = ((VideoSensorGetFrameCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetFrameCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -638,21 +638,21 @@ namespace MelneNor.RenveLia {
         public event VideoSensorGetFrameExCompletedEventHandler VideoSensorGetFrameExCompleted {
             add {
                 VideoSensorGetFrameExCompletedEventHandler previous;
-                VideoSensorGetFrameExCompletedEventHandler current = this.cg;
+                VideoSensorGetFrameExCompletedEventHandler current = this.videoSensorGetFrameExCompletedHandler;
                 do {
                     previous = current;
                     VideoSensorGetFrameExCompletedEventHandler updated = ((VideoSensorGetFrameExCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((VideoSensorGetFrameExCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.cg, updated, previous)));
+                    current = ((VideoSensorGetFrameExCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetFrameExCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
             remove {
                 VideoSensorGetFrameExCompletedEventHandler previous;
-                VideoSensorGetFrameExCompletedEventHandler current = this.cg;
+                VideoSensorGetFrameExCompletedEventHandler current = this.videoSensorGetFrameExCompletedHandler;
                 do {
                     previous = current;
                     VideoSensorGetFrameExCompletedEventHandler updated = ((VideoSensorGetFrameExCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((VideoSensorGetFrameExCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.cg, updated, previous)));
+                    current = ((VideoSensorGetFrameExCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetFrameExCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -661,21 +661,21 @@ namespace MelneNor.RenveLia {
         public event VideoSensorGetReferenceImageCompletedEventHandler VideoSensorGetReferenceImageCompleted {
             add {
                 VideoSensorGetReferenceImageCompletedEventHandler previous;
-                VideoSensorGetReferenceImageCompletedEventHandler current = this.ch;
+                VideoSensorGetReferenceImageCompletedEventHandler current = this.videoSensorGetReferenceImageCompletedHandler;
                 do {
                     previous = current;
                     VideoSensorGetReferenceImageCompletedEventHandler updated = ((VideoSensorGetReferenceImageCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((VideoSensorGetReferenceImageCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.ch, updated, previous)));
+                    current = ((VideoSensorGetReferenceImageCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetReferenceImageCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
             remove {
                 VideoSensorGetReferenceImageCompletedEventHandler previous;
-                VideoSensorGetReferenceImageCompletedEventHandler current = this.ch;
+                VideoSensorGetReferenceImageCompletedEventHandler current = this.videoSensorGetReferenceImageCompletedHandler;
                 do {
                     previous = current;
                     VideoSensorGetReferenceImageCompletedEventHandler updated = ((VideoSensorGetReferenceImageCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((VideoSensorGetReferenceImageCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.ch, updated, previous)));
+                    current = ((VideoSensorGetReferenceImageCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetReferenceImageCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -688,21 +688,21 @@ namespace MelneNor.RenveLia {
         public event VideoSensorCreateReferenceImageCompletedEventHandler VideoSensorCreateReferenceImageCompleted {
             add {
                 VideoSensorCreateReferenceImageCompletedEventHandler previous;
-                VideoSensorCreateReferenceImageCompletedEventHandler current = this.ci;
+                VideoSensorCreateReferenceImageCompletedEventHandler current = this.videoSensorCreateReferenceImageCompletedHandler;
                 do {
                     previous = current;
                     VideoSensorCreateReferenceImageCompletedEventHandler updated = ((VideoSensorCreateReferenceImageCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((VideoSensorCreateReferenceImageCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.ci, updated, previous)));
+                    current = ((VideoSensorCreateReferenceImageCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorCreateReferenceImageCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
             remove {
                 VideoSensorCreateReferenceImageCompletedEventHandler previous;
-                VideoSensorCreateReferenceImageCompletedEventHandler current = this.ci;
+                VideoSensorCreateReferenceImageCompletedEventHandler current = this.videoSensorCreateReferenceImageCompletedHandler;
                 do {
                     previous = current;
                     VideoSensorCreateReferenceImageCompletedEventHandler updated = ((VideoSensorCreateReferenceImageCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((VideoSensorCreateReferenceImageCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.ci, updated, previous)));
+                    current = ((VideoSensorCreateReferenceImageCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorCreateReferenceImageCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -715,21 +715,21 @@ namespace MelneNor.RenveLia {
         public event VideoSensorAddReferenceImageCompletedEventHandler VideoSensorAddReferenceImageCompleted {
             add {
                 VideoSensorAddReferenceImageCompletedEventHandler previous;
-                VideoSensorAddReferenceImageCompletedEventHandler current = this.cj;
+                VideoSensorAddReferenceImageCompletedEventHandler current = this.videoSensorAddReferenceImageCompletedHandler;
                 do {
                     previous = current;
                     VideoSensorAddReferenceImageCompletedEventHandler updated = ((VideoSensorAddReferenceImageCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((VideoSensorAddReferenceImageCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.cj, updated, previous)));
+                    current = ((VideoSensorAddReferenceImageCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorAddReferenceImageCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
             remove {
                 VideoSensorAddReferenceImageCompletedEventHandler previous;
-                VideoSensorAddReferenceImageCompletedEventHandler current = this.cj;
+                VideoSensorAddReferenceImageCompletedEventHandler current = this.videoSensorAddReferenceImageCompletedHandler;
                 do {
                     previous = current;
                     VideoSensorAddReferenceImageCompletedEventHandler updated = ((VideoSensorAddReferenceImageCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((VideoSensorAddReferenceImageCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.cj, updated, previous)));
+                    current = ((VideoSensorAddReferenceImageCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorAddReferenceImageCompletedHandler, updated, previous)));
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }

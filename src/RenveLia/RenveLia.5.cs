@@ -7,11 +7,6 @@ namespace MelneNor.RenveLia {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.34209")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="RenveLia", Namespace="urn:RenveLia")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VmsSensorThumbnailInfo))]
     public partial class RenveLia : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <remarks/>
         public event VideoSensorAddReferenceImageMetadataCompletedEventHandler VideoSensorAddReferenceImageMetadataCompleted;

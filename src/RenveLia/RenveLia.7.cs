@@ -8,11 +8,6 @@ namespace MelneNor.RenveLia {
     using System.Xml.Serialization;
 
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.34209")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="RenveLia", Namespace="urn:RenveLia")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VmsSensorThumbnailInfo))]
     public partial class RenveLia : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private static void AddHandler<T>(ref T field, T value) where T : class {
@@ -37,146 +32,146 @@ namespace MelneNor.RenveLia {
         
         /// <remarks/>
         public event MetaDataQueryStatisticsCompletedEventHandler MetaDataQueryStatisticsCompleted {
-            add { AddHandler(ref en, value); }
-            remove { RemoveHandler(ref en, value); }
+            add { AddHandler(ref metaDataQueryStatisticsCompletedHandler, value); }
+            remove { RemoveHandler(ref metaDataQueryStatisticsCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event MetaDataQueryStatisticsGetResultsCompletedEventHandler MetaDataQueryStatisticsGetResultsCompleted {
-            add { AddHandler(ref eo, value); }
-            remove { RemoveHandler(ref eo, value); }
+            add { AddHandler(ref metaDataQueryStatisticsGetResultsCompletedHandler, value); }
+            remove { RemoveHandler(ref metaDataQueryStatisticsGetResultsCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event MetaDataQueryStopCompletedEventHandler MetaDataQueryStopCompleted {
-            add { AddHandler(ref ep, value); }
-            remove { RemoveHandler(ref ep, value); }
+            add { AddHandler(ref metaDataQueryStopCompletedHandler, value); }
+            remove { RemoveHandler(ref metaDataQueryStopCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event MetaDataQuery3StopCompletedEventHandler MetaDataQuery3StopCompleted {
-            add { AddHandler(ref eq, value); }
-            remove { RemoveHandler(ref eq, value); }
+            add { AddHandler(ref metaDataQuery3StopCompletedHandler, value); }
+            remove { RemoveHandler(ref metaDataQuery3StopCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event MetaDataGetCompletedEventHandler MetaDataGetCompleted {
-            add { AddHandler(ref er, value); }
-            remove { RemoveHandler(ref er, value); }
+            add { AddHandler(ref metaDataGetCompletedHandler, value); }
+            remove { RemoveHandler(ref metaDataGetCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event MetaDataDeleteObjectsCompletedEventHandler MetaDataDeleteObjectsCompleted {
-            add { AddHandler(ref es, value); }
-            remove { RemoveHandler(ref es, value); }
+            add { AddHandler(ref metaDataDeleteObjectsCompletedHandler, value); }
+            remove { RemoveHandler(ref metaDataDeleteObjectsCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event MetaDataDelCompletedEventHandler MetaDataDelCompleted {
-            add { AddHandler(ref et, value); }
-            remove { RemoveHandler(ref et, value); }
+            add { AddHandler(ref metaDataDelCompletedHandler, value); }
+            remove { RemoveHandler(ref metaDataDelCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event MetaDataDelAllCompletedEventHandler MetaDataDelAllCompleted {
-            add { AddHandler(ref eu, value); }
-            remove { RemoveHandler(ref eu, value); }
+            add { AddHandler(ref metaDataDelAllCompletedHandler, value); }
+            remove { RemoveHandler(ref metaDataDelAllCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event VideoManagementSystemGetAllCompletedEventHandler VideoManagementSystemGetAllCompleted {
-            add { AddHandler(ref ev, value); }
-            remove { RemoveHandler(ref ev, value); }
+            add { AddHandler(ref videoManagementSystemGetAllCompletedHandler, value); }
+            remove { RemoveHandler(ref videoManagementSystemGetAllCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event VideoManagementSystemGetCompletedEventHandler VideoManagementSystemGetCompleted {
-            add { AddHandler(ref ew, value); }
-            remove { RemoveHandler(ref ew, value); }
+            add { AddHandler(ref videoManagementSystemGetCompletedHandler, value); }
+            remove { RemoveHandler(ref videoManagementSystemGetCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event VideoManagementSystemAddCompletedEventHandler VideoManagementSystemAddCompleted {
-            add { AddHandler(ref ex, value); }
-            remove { RemoveHandler(ref ex, value); }
+            add { AddHandler(ref videoManagementSystemAddCompletedHandler, value); }
+            remove { RemoveHandler(ref videoManagementSystemAddCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event VideoManagementSystemUpdateCompletedEventHandler VideoManagementSystemUpdateCompleted {
-            add { AddHandler(ref ey, value); }
-            remove { RemoveHandler(ref ey, value); }
+            add { AddHandler(ref videoManagementSystemUpdateCompletedHandler, value); }
+            remove { RemoveHandler(ref videoManagementSystemUpdateCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event VideoManagementSystemDelCompletedEventHandler VideoManagementSystemDelCompleted {
-            add { AddHandler(ref ez, value); }
-            remove { RemoveHandler(ref ez, value); }
+            add { AddHandler(ref videoManagementSystemDelCompletedHandler, value); }
+            remove { RemoveHandler(ref videoManagementSystemDelCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event VideoManagementSystemAssignSensorsToVmsCompletedEventHandler VideoManagementSystemAssignSensorsToVmsCompleted {
-            add { AddHandler(ref fa, value); }
-            remove { RemoveHandler(ref fa, value); }
+            add { AddHandler(ref videoManagementSystemAssignSensorsToVmsCompletedHandler, value); }
+            remove { RemoveHandler(ref videoManagementSystemAssignSensorsToVmsCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event VideoManagementSystemGetAssignedSensorsToVmsCompletedEventHandler VideoManagementSystemGetAssignedSensorsToVmsCompleted {
-            add { AddHandler(ref fb, value); }
-            remove { RemoveHandler(ref fb, value); }
+            add { AddHandler(ref videoManagementSystemGetAssignedSensorsToVmsCompletedHandler, value); }
+            remove { RemoveHandler(ref videoManagementSystemGetAssignedSensorsToVmsCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event VideoManagementSystemGetVmsConfigurationListCompletedEventHandler VideoManagementSystemGetVmsConfigurationListCompleted {
-            add { AddHandler(ref fc, value); }
-            remove { RemoveHandler(ref fc, value); }
+            add { AddHandler(ref videoManagementSystemGetVmsConfigurationListCompletedHandler, value); }
+            remove { RemoveHandler(ref videoManagementSystemGetVmsConfigurationListCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event VideoManagementSystemGetSensorsListCompletedEventHandler VideoManagementSystemGetSensorsListCompleted {
-            add { AddHandler(ref fd, value); }
-            remove { RemoveHandler(ref fd, value); }
+            add { AddHandler(ref videoManagementSystemGetSensorsListCompletedHandler, value); }
+            remove { RemoveHandler(ref videoManagementSystemGetSensorsListCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event VideoManagementSystemGetThumbnailsCompletedEventHandler VideoManagementSystemGetThumbnailsCompleted {
-            add { AddHandler(ref fe, value); }
-            remove { RemoveHandler(ref fe, value); }
+            add { AddHandler(ref videoManagementSystemGetThumbnailsCompletedHandler, value); }
+            remove { RemoveHandler(ref videoManagementSystemGetThumbnailsCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event VideoManagementSystemGetPlaybackThumbnailsCompletedEventHandler VideoManagementSystemGetPlaybackThumbnailsCompleted {
-            add { AddHandler(ref ff, value); }
-            remove { RemoveHandler(ref ff, value); }
+            add { AddHandler(ref videoManagementSystemGetPlaybackThumbnailsCompletedHandler, value); }
+            remove { RemoveHandler(ref videoManagementSystemGetPlaybackThumbnailsCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event VideoManagementSystemRegisterThumbnailsReqCompletedEventHandler VideoManagementSystemRegisterThumbnailsReqCompleted {
-            add { AddHandler(ref fg, value); }
-            remove { RemoveHandler(ref fg, value); }
+            add { AddHandler(ref videoManagementSystemRegisterThumbnailsReqCompletedHandler, value); }
+            remove { RemoveHandler(ref videoManagementSystemRegisterThumbnailsReqCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event VideoManagementSystemGetThumbnailsReqInfoCompletedEventHandler VideoManagementSystemGetThumbnailsReqInfoCompleted {
-            add { AddHandler(ref fh, value); }
-            remove { RemoveHandler(ref fh, value); }
+            add { AddHandler(ref videoManagementSystemGetThumbnailsReqInfoCompletedHandler, value); }
+            remove { RemoveHandler(ref videoManagementSystemGetThumbnailsReqInfoCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event VideoManagementSystemGetThumbnailsReqInfoExCompletedEventHandler VideoManagementSystemGetThumbnailsReqInfoExCompleted {
-            add { AddHandler(ref fi, value); }
-            remove { RemoveHandler(ref fi, value); }
+            add { AddHandler(ref videoManagementSystemGetThumbnailsReqInfoExCompletedHandler, value); }
+            remove { RemoveHandler(ref videoManagementSystemGetThumbnailsReqInfoExCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event VIAgentProxyGetAllCompletedEventHandler VIAgentProxyGetAllCompleted {
-            add { AddHandler(ref fj, value); }
-            remove { RemoveHandler(ref fj, value); }
+            add { AddHandler(ref viAgentProxyGetAllCompletedHandler, value); }
+            remove { RemoveHandler(ref viAgentProxyGetAllCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event VIAgentProxyDeclareCompletedEventHandler VIAgentProxyDeclareCompleted {
-            add { AddHandler(ref fk, value); }
-            remove { RemoveHandler(ref fk, value); }
+            add { AddHandler(ref viAgentProxyDeclareCompletedHandler, value); }
+            remove { RemoveHandler(ref viAgentProxyDeclareCompletedHandler, value); }
         }
     }
 }

@@ -17,7 +17,7 @@ namespace MelneNor.RenveLia {
             add {
                 // This snapshot is the starting guess for the loop. It may already be stale by the
                 // time the swap runs, and the compare-and-swap below detects that.
-                VIAgentProxyGetByAgentIdCompletedEventHandler handler = fl;
+                VIAgentProxyGetByAgentIdCompletedEventHandler handler = viAgentProxyGetByAgentIdCompletedHandler;
                 VIAgentProxyGetByAgentIdCompletedEventHandler handler2;
                 do {
                     // This remembers which list the new one was built from. The swap succeeds only
@@ -30,13 +30,13 @@ namespace MelneNor.RenveLia {
                     // CompareExchange stores handler3 only when the field still equals handler2.
                     // It always returns the value it found, so a mismatch shows another thread got
                     // in first.
-                    handler = System.Threading.Interlocked.CompareExchange(ref fl, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref viAgentProxyGetByAgentIdCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
             // Removal follows the same retry rule as add. Removing a handler that was never added
             // leaves the list as it was, and the loop ends after one pass.
             remove {
-                VIAgentProxyGetByAgentIdCompletedEventHandler handler = fl;
+                VIAgentProxyGetByAgentIdCompletedEventHandler handler = viAgentProxyGetByAgentIdCompletedHandler;
                 VIAgentProxyGetByAgentIdCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
@@ -45,7 +45,7 @@ namespace MelneNor.RenveLia {
                     VIAgentProxyGetByAgentIdCompletedEventHandler handler3 = (VIAgentProxyGetByAgentIdCompletedEventHandler)System.Delegate.Remove(handler2, value);
                     // If a concurrent add or remove replaced the list since it was read, this swap
                     // does nothing and the loop rebuilds from the newer list.
-                    handler = System.Threading.Interlocked.CompareExchange(ref fl, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref viAgentProxyGetByAgentIdCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
         }
@@ -56,25 +56,25 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event VIAgentProxyGetLoadStatusCompletedEventHandler VIAgentProxyGetLoadStatusCompleted {
             add {
-                VIAgentProxyGetLoadStatusCompletedEventHandler handler = fm;
+                VIAgentProxyGetLoadStatusCompletedEventHandler handler = viAgentProxyGetLoadStatusCompletedHandler;
                 VIAgentProxyGetLoadStatusCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     // Combine builds a fresh list, so a thread already invoking the old list is
                     // not affected by this add.
                     VIAgentProxyGetLoadStatusCompletedEventHandler handler3 = (VIAgentProxyGetLoadStatusCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref fm, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref viAgentProxyGetLoadStatusCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
             // Each remove takes out one occurrence, the last one added. An unknown handler changes
             // nothing.
             remove {
-                VIAgentProxyGetLoadStatusCompletedEventHandler handler = fm;
+                VIAgentProxyGetLoadStatusCompletedEventHandler handler = viAgentProxyGetLoadStatusCompletedHandler;
                 VIAgentProxyGetLoadStatusCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     VIAgentProxyGetLoadStatusCompletedEventHandler handler3 = (VIAgentProxyGetLoadStatusCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref fm, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref viAgentProxyGetLoadStatusCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
         }
@@ -85,24 +85,24 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event VIAgentProxyAttachVapToIdCompletedEventHandler VIAgentProxyAttachVapToIdCompleted {
             add {
-                VIAgentProxyAttachVapToIdCompletedEventHandler handler = fn;
+                VIAgentProxyAttachVapToIdCompletedEventHandler handler = viAgentProxyAttachVapToIdCompletedHandler;
                 VIAgentProxyAttachVapToIdCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     // A null value passes through Combine as a no-op, so the field keeps its
                     // current list.
                     VIAgentProxyAttachVapToIdCompletedEventHandler handler3 = (VIAgentProxyAttachVapToIdCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref fn, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref viAgentProxyAttachVapToIdCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
             // When the last handler is removed, the field goes back to null.
             remove {
-                VIAgentProxyAttachVapToIdCompletedEventHandler handler = fn;
+                VIAgentProxyAttachVapToIdCompletedEventHandler handler = viAgentProxyAttachVapToIdCompletedHandler;
                 VIAgentProxyAttachVapToIdCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     VIAgentProxyAttachVapToIdCompletedEventHandler handler3 = (VIAgentProxyAttachVapToIdCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref fn, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref viAgentProxyAttachVapToIdCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
         }
@@ -112,25 +112,25 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event VIAgentProxyUnAttachVapFromIdCompletedEventHandler VIAgentProxyUnAttachVapFromIdCompleted {
             add {
-                VIAgentProxyUnAttachVapFromIdCompletedEventHandler handler = fo;
+                VIAgentProxyUnAttachVapFromIdCompletedEventHandler handler = viAgentProxyUnAttachVapFromIdCompletedHandler;
                 VIAgentProxyUnAttachVapFromIdCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     // The new list is published only if the field still holds handler2, as the
                     // loop condition checks by reference.
                     VIAgentProxyUnAttachVapFromIdCompletedEventHandler handler3 = (VIAgentProxyUnAttachVapFromIdCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref fo, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref viAgentProxyUnAttachVapFromIdCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
             // Removing during a concurrent raise affects only later raises. A raise already
             // running keeps the list it read.
             remove {
-                VIAgentProxyUnAttachVapFromIdCompletedEventHandler handler = fo;
+                VIAgentProxyUnAttachVapFromIdCompletedEventHandler handler = viAgentProxyUnAttachVapFromIdCompletedHandler;
                 VIAgentProxyUnAttachVapFromIdCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     VIAgentProxyUnAttachVapFromIdCompletedEventHandler handler3 = (VIAgentProxyUnAttachVapFromIdCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref fo, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref viAgentProxyUnAttachVapFromIdCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
         }
@@ -141,24 +141,24 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event ApplicationServerGetAllCompletedEventHandler ApplicationServerGetAllCompleted {
             add {
-                ApplicationServerGetAllCompletedEventHandler handler = fp;
+                ApplicationServerGetAllCompletedEventHandler handler = applicationServerGetAllCompletedHandler;
                 ApplicationServerGetAllCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     // Order matters to callers, because handlers added earlier run earlier.
                     ApplicationServerGetAllCompletedEventHandler handler3 = (ApplicationServerGetAllCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref fp, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref applicationServerGetAllCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
             // Remove matches by target and method. A new lambda with the same body is a different
             // delegate and removes nothing.
             remove {
-                ApplicationServerGetAllCompletedEventHandler handler = fp;
+                ApplicationServerGetAllCompletedEventHandler handler = applicationServerGetAllCompletedHandler;
                 ApplicationServerGetAllCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     ApplicationServerGetAllCompletedEventHandler handler3 = (ApplicationServerGetAllCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref fp, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref applicationServerGetAllCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
         }
@@ -168,23 +168,23 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event ApplicationServerDelCompletedEventHandler ApplicationServerDelCompleted {
             add {
-                ApplicationServerDelCompletedEventHandler handler = fq;
+                ApplicationServerDelCompletedEventHandler handler = applicationServerDelCompletedHandler;
                 ApplicationServerDelCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     // Duplicate subscriptions are kept, so the handler runs once per add.
                     ApplicationServerDelCompletedEventHandler handler3 = (ApplicationServerDelCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref fq, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref applicationServerDelCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
             // A handler that is not present leaves the list untouched.
             remove {
-                ApplicationServerDelCompletedEventHandler handler = fq;
+                ApplicationServerDelCompletedEventHandler handler = applicationServerDelCompletedHandler;
                 ApplicationServerDelCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     ApplicationServerDelCompletedEventHandler handler3 = (ApplicationServerDelCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref fq, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref applicationServerDelCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
         }
@@ -195,23 +195,23 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event PtzSwitchToManualByAgentIpCompletedEventHandler PtzSwitchToManualByAgentIpCompleted {
             add {
-                PtzSwitchToManualByAgentIpCompletedEventHandler handler = fr;
+                PtzSwitchToManualByAgentIpCompletedEventHandler handler = ptzSwitchToManualByAgentIpCompletedHandler;
                 PtzSwitchToManualByAgentIpCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     // A new combined list is built each pass, and a lost race discards it.
                     PtzSwitchToManualByAgentIpCompletedEventHandler handler3 = (PtzSwitchToManualByAgentIpCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref fr, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref ptzSwitchToManualByAgentIpCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
             // Removal retries until its swap wins against concurrent changes.
             remove {
-                PtzSwitchToManualByAgentIpCompletedEventHandler handler = fr;
+                PtzSwitchToManualByAgentIpCompletedEventHandler handler = ptzSwitchToManualByAgentIpCompletedHandler;
                 PtzSwitchToManualByAgentIpCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     PtzSwitchToManualByAgentIpCompletedEventHandler handler3 = (PtzSwitchToManualByAgentIpCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref fr, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref ptzSwitchToManualByAgentIpCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
         }
@@ -221,25 +221,25 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event PtzGotoPresetCompletedEventHandler PtzGotoPresetCompleted {
             add {
-                PtzGotoPresetCompletedEventHandler handler = fs;
+                PtzGotoPresetCompletedEventHandler handler = ptzGotoPresetCompletedHandler;
                 PtzGotoPresetCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     // Combine keeps handler2 intact, so a retry can safely rebuild from a newer
                     // snapshot.
                     PtzGotoPresetCompletedEventHandler handler3 = (PtzGotoPresetCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref fs, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref ptzGotoPresetCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
             // Removing the final handler stores null, so the field is null again when nothing is
             // subscribed.
             remove {
-                PtzGotoPresetCompletedEventHandler handler = fs;
+                PtzGotoPresetCompletedEventHandler handler = ptzGotoPresetCompletedHandler;
                 PtzGotoPresetCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     PtzGotoPresetCompletedEventHandler handler3 = (PtzGotoPresetCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref fs, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref ptzGotoPresetCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
         }
@@ -249,23 +249,23 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event PtzControlCompletedEventHandler PtzControlCompleted {
             add {
-                PtzControlCompletedEventHandler handler = ft;
+                PtzControlCompletedEventHandler handler = ptzControlCompletedHandler;
                 PtzControlCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     // A duplicate value is appended, not ignored.
                     PtzControlCompletedEventHandler handler3 = (PtzControlCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ft, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref ptzControlCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
             // One remove undoes one add of the same handler.
             remove {
-                PtzControlCompletedEventHandler handler = ft;
+                PtzControlCompletedEventHandler handler = ptzControlCompletedHandler;
                 PtzControlCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     PtzControlCompletedEventHandler handler3 = (PtzControlCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ft, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref ptzControlCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
         }
@@ -275,23 +275,23 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event PtzSpeedTestCompletedEventHandler PtzSpeedTestCompleted {
             add {
-                PtzSpeedTestCompletedEventHandler handler = fu;
+                PtzSpeedTestCompletedEventHandler handler = ptzSpeedTestCompletedHandler;
                 PtzSpeedTestCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     // The list is published only when the field still refers to handler2.
                     PtzSpeedTestCompletedEventHandler handler3 = (PtzSpeedTestCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref fu, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref ptzSpeedTestCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
             // Unsubscribing an absent handler is a no-op, and the loop ends after one pass.
             remove {
-                PtzSpeedTestCompletedEventHandler handler = fu;
+                PtzSpeedTestCompletedEventHandler handler = ptzSpeedTestCompletedHandler;
                 PtzSpeedTestCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     PtzSpeedTestCompletedEventHandler handler3 = (PtzSpeedTestCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref fu, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref ptzSpeedTestCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
         }
@@ -301,23 +301,23 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event SceneGetPlaybackIndexingAvailablityCompletedEventHandler SceneGetPlaybackIndexingAvailablityCompleted {
             add {
-                SceneGetPlaybackIndexingAvailablityCompletedEventHandler handler = fv;
+                SceneGetPlaybackIndexingAvailablityCompletedEventHandler handler = sceneGetPlaybackIndexingAvailablityCompletedHandler;
                 SceneGetPlaybackIndexingAvailablityCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     // Combine returns a new list, and handler2 is not modified.
                     SceneGetPlaybackIndexingAvailablityCompletedEventHandler handler3 = (SceneGetPlaybackIndexingAvailablityCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref fv, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref sceneGetPlaybackIndexingAvailablityCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
             // Remove drops the last matching occurrence only.
             remove {
-                SceneGetPlaybackIndexingAvailablityCompletedEventHandler handler = fv;
+                SceneGetPlaybackIndexingAvailablityCompletedEventHandler handler = sceneGetPlaybackIndexingAvailablityCompletedHandler;
                 SceneGetPlaybackIndexingAvailablityCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     SceneGetPlaybackIndexingAvailablityCompletedEventHandler handler3 = (SceneGetPlaybackIndexingAvailablityCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref fv, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref sceneGetPlaybackIndexingAvailablityCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
         }
@@ -327,23 +327,23 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event SceneGetAllCompletedEventHandler SceneGetAllCompleted {
             add {
-                SceneGetAllCompletedEventHandler handler = fw;
+                SceneGetAllCompletedEventHandler handler = sceneGetAllCompletedHandler;
                 SceneGetAllCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     // The order of adds sets the order in which handlers run.
                     SceneGetAllCompletedEventHandler handler3 = (SceneGetAllCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref fw, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref sceneGetAllCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
             // When no handler is left after removal, the field becomes null.
             remove {
-                SceneGetAllCompletedEventHandler handler = fw;
+                SceneGetAllCompletedEventHandler handler = sceneGetAllCompletedHandler;
                 SceneGetAllCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     SceneGetAllCompletedEventHandler handler3 = (SceneGetAllCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref fw, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref sceneGetAllCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
         }
@@ -353,25 +353,25 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event SceneGetCompletedEventHandler SceneGetCompleted {
             add {
-                SceneGetCompletedEventHandler handler = fx;
+                SceneGetCompletedEventHandler handler = sceneGetCompletedHandler;
                 SceneGetCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     // Each attempt builds its list from handler2, the snapshot the swap checks
                     // against.
                     SceneGetCompletedEventHandler handler3 = (SceneGetCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref fx, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref sceneGetCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
             // A failed swap means another thread changed the list, so the loop rebuilds from the
             // returned value.
             remove {
-                SceneGetCompletedEventHandler handler = fx;
+                SceneGetCompletedEventHandler handler = sceneGetCompletedHandler;
                 SceneGetCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     SceneGetCompletedEventHandler handler3 = (SceneGetCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref fx, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref sceneGetCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
         }
@@ -381,23 +381,23 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event SceneAddCompletedEventHandler SceneAddCompleted {
             add {
-                SceneAddCompletedEventHandler handler = fy;
+                SceneAddCompletedEventHandler handler = sceneAddCompletedHandler;
                 SceneAddCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     // Adding a handler that is already present makes it run twice.
                     SceneAddCompletedEventHandler handler3 = (SceneAddCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref fy, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref sceneAddCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
             // An unknown handler leaves the list unchanged.
             remove {
-                SceneAddCompletedEventHandler handler = fy;
+                SceneAddCompletedEventHandler handler = sceneAddCompletedHandler;
                 SceneAddCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     SceneAddCompletedEventHandler handler3 = (SceneAddCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref fy, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref sceneAddCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
         }
@@ -407,23 +407,23 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event SceneDelCompletedEventHandler SceneDelCompleted {
             add {
-                SceneDelCompletedEventHandler handler = fz;
+                SceneDelCompletedEventHandler handler = sceneDelCompletedHandler;
                 SceneDelCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     // A null value leaves the list as it is.
                     SceneDelCompletedEventHandler handler3 = (SceneDelCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref fz, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref sceneDelCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
             // Removal affects only raises that read the field afterwards.
             remove {
-                SceneDelCompletedEventHandler handler = fz;
+                SceneDelCompletedEventHandler handler = sceneDelCompletedHandler;
                 SceneDelCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     SceneDelCompletedEventHandler handler3 = (SceneDelCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref fz, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref sceneDelCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
         }
@@ -433,23 +433,23 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event SceneUpdateCompletedEventHandler SceneUpdateCompleted {
             add {
-                SceneUpdateCompletedEventHandler handler = ga;
+                SceneUpdateCompletedEventHandler handler = sceneUpdateCompletedHandler;
                 SceneUpdateCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     // The new list replaces the old one only if nothing changed in between.
                     SceneUpdateCompletedEventHandler handler3 = (SceneUpdateCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ga, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref sceneUpdateCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
             // Each remove undoes one add, taking the most recent matching one.
             remove {
-                SceneUpdateCompletedEventHandler handler = ga;
+                SceneUpdateCompletedEventHandler handler = sceneUpdateCompletedHandler;
                 SceneUpdateCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     SceneUpdateCompletedEventHandler handler3 = (SceneUpdateCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ga, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref sceneUpdateCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
         }
@@ -459,24 +459,24 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event SceneStartIndexingCompletedEventHandler SceneStartIndexingCompleted {
             add {
-                SceneStartIndexingCompletedEventHandler handler = gb;
+                SceneStartIndexingCompletedEventHandler handler = sceneStartIndexingCompletedHandler;
                 SceneStartIndexingCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     // Combine never changes the existing list, which keeps concurrent readers
                     // consistent.
                     SceneStartIndexingCompletedEventHandler handler3 = (SceneStartIndexingCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref gb, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref sceneStartIndexingCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
             // Unsubscribing a handler that was never added changes nothing.
             remove {
-                SceneStartIndexingCompletedEventHandler handler = gb;
+                SceneStartIndexingCompletedEventHandler handler = sceneStartIndexingCompletedHandler;
                 SceneStartIndexingCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     SceneStartIndexingCompletedEventHandler handler3 = (SceneStartIndexingCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref gb, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref sceneStartIndexingCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
         }
@@ -486,23 +486,23 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event SceneStopIndexingCompletedEventHandler SceneStopIndexingCompleted {
             add {
-                SceneStopIndexingCompletedEventHandler handler = gc;
+                SceneStopIndexingCompletedEventHandler handler = sceneStopIndexingCompletedHandler;
                 SceneStopIndexingCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     // Duplicate adds are kept, so the handler runs once per add.
                     SceneStopIndexingCompletedEventHandler handler3 = (SceneStopIndexingCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref gc, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref sceneStopIndexingCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
             // Removing the last handler sets the field back to null.
             remove {
-                SceneStopIndexingCompletedEventHandler handler = gc;
+                SceneStopIndexingCompletedEventHandler handler = sceneStopIndexingCompletedHandler;
                 SceneStopIndexingCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     SceneStopIndexingCompletedEventHandler handler3 = (SceneStopIndexingCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref gc, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref sceneStopIndexingCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
         }
@@ -512,24 +512,24 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event SceneStartPlaybackCompletedEventHandler SceneStartPlaybackCompleted {
             add {
-                SceneStartPlaybackCompletedEventHandler handler = gd;
+                SceneStartPlaybackCompletedEventHandler handler = sceneStartPlaybackCompletedHandler;
                 SceneStartPlaybackCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     // The swap succeeds only when the field still holds handler2, compared by
                     // reference.
                     SceneStartPlaybackCompletedEventHandler handler3 = (SceneStartPlaybackCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref gd, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref sceneStartPlaybackCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
             // Remove retries until no other thread has changed the list in between.
             remove {
-                SceneStartPlaybackCompletedEventHandler handler = gd;
+                SceneStartPlaybackCompletedEventHandler handler = sceneStartPlaybackCompletedHandler;
                 SceneStartPlaybackCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     SceneStartPlaybackCompletedEventHandler handler3 = (SceneStartPlaybackCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref gd, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref sceneStartPlaybackCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
         }
@@ -539,23 +539,23 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event SceneStopPlaybackCompletedEventHandler SceneStopPlaybackCompleted {
             add {
-                SceneStopPlaybackCompletedEventHandler handler = ge;
+                SceneStopPlaybackCompletedEventHandler handler = sceneStopPlaybackCompletedHandler;
                 SceneStopPlaybackCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     // Handlers run in the order they were added.
                     SceneStopPlaybackCompletedEventHandler handler3 = (SceneStopPlaybackCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ge, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref sceneStopPlaybackCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
             // One remove takes out one occurrence.
             remove {
-                SceneStopPlaybackCompletedEventHandler handler = ge;
+                SceneStopPlaybackCompletedEventHandler handler = sceneStopPlaybackCompletedHandler;
                 SceneStopPlaybackCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     SceneStopPlaybackCompletedEventHandler handler3 = (SceneStopPlaybackCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ge, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref sceneStopPlaybackCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
         }
@@ -565,23 +565,23 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event GeoMapGetCompletedEventHandler GeoMapGetCompleted {
             add {
-                GeoMapGetCompletedEventHandler handler = gf;
+                GeoMapGetCompletedEventHandler handler = geoMapGetCompletedHandler;
                 GeoMapGetCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     // A new list is built each pass, and handler2 stays valid for a retry.
                     GeoMapGetCompletedEventHandler handler3 = (GeoMapGetCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref gf, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref geoMapGetCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
             // An absent handler leaves the list as it is.
             remove {
-                GeoMapGetCompletedEventHandler handler = gf;
+                GeoMapGetCompletedEventHandler handler = geoMapGetCompletedHandler;
                 GeoMapGetCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GeoMapGetCompletedEventHandler handler3 = (GeoMapGetCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref gf, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref geoMapGetCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
         }
@@ -591,23 +591,23 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event GeoMapAddCompletedEventHandler GeoMapAddCompleted {
             add {
-                GeoMapAddCompletedEventHandler handler = gg;
+                GeoMapAddCompletedEventHandler handler = geoMapAddCompletedHandler;
                 GeoMapAddCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     // A null value leaves the list unchanged.
                     GeoMapAddCompletedEventHandler handler3 = (GeoMapAddCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref gg, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref geoMapAddCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
             // When the list becomes empty, the field is null.
             remove {
-                GeoMapAddCompletedEventHandler handler = gg;
+                GeoMapAddCompletedEventHandler handler = geoMapAddCompletedHandler;
                 GeoMapAddCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GeoMapAddCompletedEventHandler handler3 = (GeoMapAddCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref gg, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref geoMapAddCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
         }
@@ -617,23 +617,23 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event GeoMapUpdateCompletedEventHandler GeoMapUpdateCompleted {
             add {
-                GeoMapUpdateCompletedEventHandler handler = gh;
+                GeoMapUpdateCompletedEventHandler handler = geoMapUpdateCompletedHandler;
                 GeoMapUpdateCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     // Concurrent adds all survive, because a lost race is retried.
                     GeoMapUpdateCompletedEventHandler handler3 = (GeoMapUpdateCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref gh, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref geoMapUpdateCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
             // Remove drops the last matching entry only.
             remove {
-                GeoMapUpdateCompletedEventHandler handler = gh;
+                GeoMapUpdateCompletedEventHandler handler = geoMapUpdateCompletedHandler;
                 GeoMapUpdateCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GeoMapUpdateCompletedEventHandler handler3 = (GeoMapUpdateCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref gh, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref geoMapUpdateCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
         }
@@ -643,23 +643,23 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event GeoMapClearReferencePointsCompletedEventHandler GeoMapClearReferencePointsCompleted {
             add {
-                GeoMapClearReferencePointsCompletedEventHandler handler = gi;
+                GeoMapClearReferencePointsCompletedEventHandler handler = geoMapClearReferencePointsCompletedHandler;
                 GeoMapClearReferencePointsCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     // The list is published only if the field was not changed by another thread.
                     GeoMapClearReferencePointsCompletedEventHandler handler3 = (GeoMapClearReferencePointsCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref gi, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref geoMapClearReferencePointsCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
             // One remove undoes one add of the same handler.
             remove {
-                GeoMapClearReferencePointsCompletedEventHandler handler = gi;
+                GeoMapClearReferencePointsCompletedEventHandler handler = geoMapClearReferencePointsCompletedHandler;
                 GeoMapClearReferencePointsCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GeoMapClearReferencePointsCompletedEventHandler handler3 = (GeoMapClearReferencePointsCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref gi, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref geoMapClearReferencePointsCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
         }
@@ -669,23 +669,23 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event GeoMapDelCompletedEventHandler GeoMapDelCompleted {
             add {
-                GeoMapDelCompletedEventHandler handler = gj;
+                GeoMapDelCompletedEventHandler handler = geoMapDelCompletedHandler;
                 GeoMapDelCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     // Duplicates are appended, not merged.
                     GeoMapDelCompletedEventHandler handler3 = (GeoMapDelCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref gj, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref geoMapDelCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
             // An unknown handler changes nothing.
             remove {
-                GeoMapDelCompletedEventHandler handler = gj;
+                GeoMapDelCompletedEventHandler handler = geoMapDelCompletedHandler;
                 GeoMapDelCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GeoMapDelCompletedEventHandler handler3 = (GeoMapDelCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref gj, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref geoMapDelCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
         }
@@ -695,23 +695,23 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event SensorMoveToSiteCompletedEventHandler SensorMoveToSiteCompleted {
             add {
-                SensorMoveToSiteCompletedEventHandler handler = gk;
+                SensorMoveToSiteCompletedEventHandler handler = sensorMoveToSiteCompletedHandler;
                 SensorMoveToSiteCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     // Combine returns a new list, and the snapshot is kept for the comparison.
                     SensorMoveToSiteCompletedEventHandler handler3 = (SensorMoveToSiteCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref gk, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref sensorMoveToSiteCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
             // Removing the last handler leaves the field null.
             remove {
-                SensorMoveToSiteCompletedEventHandler handler = gk;
+                SensorMoveToSiteCompletedEventHandler handler = sensorMoveToSiteCompletedHandler;
                 SensorMoveToSiteCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     SensorMoveToSiteCompletedEventHandler handler3 = (SensorMoveToSiteCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref gk, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref sensorMoveToSiteCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
         }
@@ -721,23 +721,23 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event ForceDefinitionCompletedEventHandler ForceDefinitionCompleted {
             add {
-                ForceDefinitionCompletedEventHandler handler = gl;
+                ForceDefinitionCompletedEventHandler handler = forceDefinitionCompletedHandler;
                 ForceDefinitionCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     // Handlers added earlier run first. A handler added twice runs twice.
                     ForceDefinitionCompletedEventHandler handler3 = (ForceDefinitionCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref gl, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref forceDefinitionCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
             // Removal retries until it wins, and an absent handler leaves the list unchanged.
             remove {
-                ForceDefinitionCompletedEventHandler handler = gl;
+                ForceDefinitionCompletedEventHandler handler = forceDefinitionCompletedHandler;
                 ForceDefinitionCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     ForceDefinitionCompletedEventHandler handler3 = (ForceDefinitionCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref gl, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref forceDefinitionCompletedHandler, handler3, handler2);
                 } while ((object)handler != (object)handler2);
             }
         }

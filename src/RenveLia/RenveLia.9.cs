@@ -7,6 +7,14 @@ namespace MelneNor.RenveLia {
 
     public partial class RenveLia : SoapHttpClientProtocol {
 
+        [SoapDocumentMethod("", RequestElementName="Agent-GetVideoSensors", RequestNamespace="urn:RenveLia", ResponseElementName="Agent-GetVideoSensorsResponse", ResponseNamespace="urn:RenveLia", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        [return: XmlElement("sensors")]
+        public VideoSensor[] AgentGetVideoSensors([XmlElement("agent-id")] uint agentid) {
+            object[] results = this.Invoke("AgentGetVideoSensors", new object[] {
+                        agentid});
+            return ((VideoSensor[])(results[0]));
+        }
+
         /// <summary>
         /// The completion delegate is created on the first async call and reused afterwards, so
         /// each later call posts to the same handler.
@@ -29,11 +37,11 @@ namespace MelneNor.RenveLia {
         private void OnAgentGetVideoSensorsOperationCompleted(object arg) {
             // With no subscriber the result, error or cancellation is dropped silently; the call
             // still went to the server.
-            if ((this.AgentGetVideoSensorsCompleted != null)) {
+            if ((this.agentGetVideoSensorsCompletedHandler != null)) {
                 // The base class always passes InvokeCompletedEventArgs here, so the cast holds
                 // for every completion routed through this callback.
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.AgentGetVideoSensorsCompleted(this, new AgentGetVideoSensorsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.agentGetVideoSensorsCompletedHandler(this, new AgentGetVideoSensorsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -71,9 +79,9 @@ namespace MelneNor.RenveLia {
         }
 
         private void OnAgentGetPtzInterfacesOperationCompleted(object arg) {
-            if ((this.AgentGetPtzInterfacesCompleted != null)) {
+            if ((this.agentGetPtzInterfacesCompletedHandler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.AgentGetPtzInterfacesCompleted(this, new AgentGetPtzInterfacesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.agentGetPtzInterfacesCompletedHandler(this, new AgentGetPtzInterfacesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -106,9 +114,9 @@ namespace MelneNor.RenveLia {
         }
 
         private void OnAgentQueryOperationCompleted(object arg) {
-            if ((this.AgentQueryCompleted != null)) {
+            if ((this.agentQueryCompletedHandler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.AgentQueryCompleted(this, new AgentQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.agentQueryCompletedHandler(this, new AgentQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -139,11 +147,11 @@ namespace MelneNor.RenveLia {
         }
 
         private void OnAgentAddLiveOperationCompleted(object arg) {
-            if ((this.AgentAddLiveCompleted != null)) {
+            if ((this.agentAddLiveCompletedHandler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
                 // Void operations complete with plain AsyncCompletedEventArgs: subscribers get
                 // only the error, the cancelled flag and the state, with no result to read.
-                this.AgentAddLiveCompleted(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.agentAddLiveCompletedHandler(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -170,9 +178,9 @@ namespace MelneNor.RenveLia {
         }
 
         private void OnAgentUpdateOperationCompleted(object arg) {
-            if ((this.AgentUpdateCompleted != null)) {
+            if ((this.agentUpdateCompletedHandler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.AgentUpdateCompleted(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.agentUpdateCompletedHandler(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -199,9 +207,9 @@ namespace MelneNor.RenveLia {
         }
 
         private void OnAgentDelOperationCompleted(object arg) {
-            if ((this.AgentDelCompleted != null)) {
+            if ((this.agentDelCompletedHandler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.AgentDelCompleted(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.agentDelCompletedHandler(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -226,9 +234,9 @@ namespace MelneNor.RenveLia {
         }
 
         private void OnAgentMoveToSiteOperationCompleted(object arg) {
-            if ((this.AgentMoveToSiteCompleted != null)) {
+            if ((this.agentMoveToSiteCompletedHandler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.AgentMoveToSiteCompleted(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.agentMoveToSiteCompletedHandler(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -259,9 +267,9 @@ namespace MelneNor.RenveLia {
         }
 
         private void OnVideoSensorGetOperationCompleted(object arg) {
-            if ((this.VideoSensorGetCompleted != null)) {
+            if ((this.videoSensorGetCompletedHandler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.VideoSensorGetCompleted(this, new VideoSensorGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.videoSensorGetCompletedHandler(this, new VideoSensorGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -294,9 +302,9 @@ namespace MelneNor.RenveLia {
         }
 
         private void OnVideoSensorGetSensorIdByHostOperationCompleted(object arg) {
-            if ((this.VideoSensorGetSensorIdByHostCompleted != null)) {
+            if ((this.videoSensorGetSensorIdByHostCompletedHandler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.VideoSensorGetSensorIdByHostCompleted(this, new VideoSensorGetSensorIdByHostCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.videoSensorGetSensorIdByHostCompletedHandler(this, new VideoSensorGetSensorIdByHostCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -390,9 +398,9 @@ namespace MelneNor.RenveLia {
         }
 
         private void OnVideoSensorGetFilteredOperationCompleted(object arg) {
-            if ((this.VideoSensorGetFilteredCompleted != null)) {
+            if ((this.videoSensorGetFilteredCompletedHandler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.VideoSensorGetFilteredCompleted(this, new VideoSensorGetFilteredCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.videoSensorGetFilteredCompletedHandler(this, new VideoSensorGetFilteredCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -421,9 +429,9 @@ namespace MelneNor.RenveLia {
         }
 
         private void OnVideoSensorGetPtzPresetsOperationCompleted(object arg) {
-            if ((this.VideoSensorGetPtzPresetsCompleted != null)) {
+            if ((this.videoSensorGetPtzPresetsCompletedHandler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.VideoSensorGetPtzPresetsCompleted(this, new VideoSensorGetPtzPresetsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.videoSensorGetPtzPresetsCompletedHandler(this, new VideoSensorGetPtzPresetsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -446,9 +454,9 @@ namespace MelneNor.RenveLia {
         }
 
         private void OnVideoSensorUpdatePtzPresetOperationCompleted(object arg) {
-            if ((this.VideoSensorUpdatePtzPresetCompleted != null)) {
+            if ((this.videoSensorUpdatePtzPresetCompletedHandler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.VideoSensorUpdatePtzPresetCompleted(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.videoSensorUpdatePtzPresetCompletedHandler(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -479,9 +487,9 @@ namespace MelneNor.RenveLia {
         }
 
         private void OnVideoSensorAddPtzPresetOperationCompleted(object arg) {
-            if ((this.VideoSensorAddPtzPresetCompleted != null)) {
+            if ((this.videoSensorAddPtzPresetCompletedHandler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.VideoSensorAddPtzPresetCompleted(this, new VideoSensorAddPtzPresetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.videoSensorAddPtzPresetCompletedHandler(this, new VideoSensorAddPtzPresetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -508,9 +516,9 @@ namespace MelneNor.RenveLia {
         }
 
         private void OnVideoSensorDeletePtzPresetOperationCompleted(object arg) {
-            if ((this.VideoSensorDeletePtzPresetCompleted != null)) {
+            if ((this.videoSensorDeletePtzPresetCompletedHandler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.VideoSensorDeletePtzPresetCompleted(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.videoSensorDeletePtzPresetCompletedHandler(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -537,9 +545,9 @@ namespace MelneNor.RenveLia {
         }
 
         private void OnVideoSensorUpdateOperationCompleted(object arg) {
-            if ((this.VideoSensorUpdateCompleted != null)) {
+            if ((this.videoSensorUpdateCompletedHandler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.VideoSensorUpdateCompleted(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.videoSensorUpdateCompletedHandler(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -566,9 +574,9 @@ namespace MelneNor.RenveLia {
         }
 
         private void OnPtzInterfaceUpdateOperationCompleted(object arg) {
-            if ((this.PtzInterfaceUpdateCompleted != null)) {
+            if ((this.ptzInterfaceUpdateCompletedHandler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.PtzInterfaceUpdateCompleted(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ptzInterfaceUpdateCompletedHandler(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -595,6 +603,13 @@ namespace MelneNor.RenveLia {
             }
             this.InvokeAsync("PtzParamsUpdate", new object[] {
                         @params}, this.PtzParamsUpdateOperationCompleted, userState);
+        }
+
+        private void OnPtzParamsUpdateOperationCompleted(object arg) {
+            if ((this.ptzParamsUpdateCompletedHandler != null)) {
+                InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
+                this.ptzParamsUpdateCompletedHandler(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

@@ -222,36 +222,6 @@ namespace MelneNor.RenveLia {
         
         private System.Threading.SendOrPostCallback RuleGetSchedulesOperationCompleted;
         
-        private System.Threading.SendOrPostCallback RuleGetNextIdOperationCompleted;
-
-        private System.Threading.SendOrPostCallback ScheduledTaskAddOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ScheduledTaskGetOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ScheduledTaskGetFilteredOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ScheduledTaskDelOperationCompleted;
-
-        private System.Threading.SendOrPostCallback NotificationRegisterOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback NotificationUpdateRegistrationOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback NotificationUnregisterOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback NotificationWaitForNotificationsOperationCompleted;
-
-        private System.Threading.SendOrPostCallback EventRegisterOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback EventUnRegisterOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback EventGetLatestOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback EventClassifyOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback EventClassifyBySensorOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback EventGetFilteredPagesOperationCompleted;
-        
         private System.Threading.SendOrPostCallback EventGetCountOperationCompleted;
         
         private System.Threading.SendOrPostCallback EventGetMetadataOperationCompleted;
@@ -830,6 +800,42 @@ namespace MelneNor.RenveLia {
                 base.UseDefaultCredentials = value;
                 this.useDefaultCredentialsSetExplicitly = true;
             }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestElementName="System-GetName", RequestNamespace="urn:RenveLia", ResponseElementName="System-GetNameResponse", ResponseNamespace="urn:RenveLia", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("name")]
+        public string SystemGetName() {
+            object[] results = this.Invoke("SystemGetName", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestElementName="License-IsFeatureAvailable", RequestNamespace="urn:RenveLia", ResponseElementName="License-IsFeatureAvailableResponse", ResponseNamespace="urn:RenveLia", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("available")]
+        public bool LicenseIsFeatureAvailable([System.Xml.Serialization.XmlElementAttribute("feature-guid")] string featureguid) {
+            object[] results = this.Invoke("LicenseIsFeatureAvailable", new object[] {
+                        featureguid});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestElementName="License-GetLicenseSerialNumber", RequestNamespace="urn:RenveLia", ResponseElementName="License-GetLicenseSerialNumberResponse", ResponseNamespace="urn:RenveLia", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void LicenseGetLicenseSerialNumber(out string serial) {
+            object[] results = this.Invoke("LicenseGetLicenseSerialNumber", new object[0]);
+            serial = ((string)(results[0]));
+        }
+        
+        /// <summary>
+        /// A web service run from the local file system answers on localhost at a port of 1024 or
+        /// above; the proxy then calls it with the default credentials.
+        /// </summary>
+        private bool IsLocalFileSystemWebService(string url) {
+            if (string.IsNullOrEmpty(url)) {
+                return false;
+            }
+            System.Uri uri = new System.Uri(url);
+            return ((uri.Port >= 1024) && string.Equals(uri.Host, "localhost", System.StringComparison.OrdinalIgnoreCase));
         }
     }
 }
