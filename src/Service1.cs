@@ -509,7 +509,7 @@ namespace MelneNor
 
             // Load license check interval to milliseconds
             int checkLcenseIntervalMinutes;
-            if (Int32.TryParse(ConfigurationManager.AppSettings["biPortalEndPoint"], out checkLcenseIntervalMinutes))
+            if (Int32.TryParse(ConfigurationManager.AppSettings["checkLicenseIntervalMinutes"], out checkLcenseIntervalMinutes))
             {
                 // Minutes are converted to milliseconds, so 60 gives 3,600,000.
                 _checkLicenseIntervalMs = checkLcenseIntervalMinutes*60*1000;
@@ -670,7 +670,7 @@ namespace MelneNor
                 serviceLocalhost = ConfigurationManager.AppSettings["GatewayPrimaryServerIP"];
             }
 
-            string portStr = ConfigurationManager.AppSettings["GatewayPrimaryServerIP"];
+            string portStr = ConfigurationManager.AppSettings["GatewayPrimaryServerPort"];
             int port;
             if (!Int32.TryParse(portStr, out port))
             {
