@@ -188,7 +188,8 @@ namespace MelneNor
         private string GetViSystemUID()
         {
             // When the setting is missing or whitespace, a new GUID is written to the exe config.
-            // RefreshSection makes the read below see the saved value rather than the cached one.
+            // The saved value is returned from the opened configuration, because Mono's
+            // RefreshSection does not reload the cached appSettings.
             // After that the same UID is returned on every later start.
             if (String.IsNullOrWhiteSpace(ConfigurationManager.AppSettings["savViID"]))
             {
@@ -206,6 +207,7 @@ namespace MelneNor
                 // Save the changes
                 sysConfiguration.Save(ConfigurationSaveMode.Modified);
                 ConfigurationManager.RefreshSection("appSettings");
+                return sysConfiguration.AppSettings.Settings["savViID"].Value;
             }
             return ConfigurationManager.AppSettings["savViID"];
         }
