@@ -113,14 +113,11 @@ namespace MelneNor.Stubs
                     case SqlType.DateTime:
                         return ToDateTime(value);
                     case SqlType.Bit:
-                        if (value is string)
-                        {
-                            string text = ((string)value).Trim();
-                            return text == "1" || string.Equals(text, "true", StringComparison.OrdinalIgnoreCase)
-                                ? true
-                                : text == "0" || string.Equals(text, "false", StringComparison.OrdinalIgnoreCase) ? (object)false : throw new FormatException();
-                        }
-                        return System.Convert.ToDouble(value, CultureInfo.InvariantCulture) != 0;
+                        var text = value as string;
+                        if (text == null) return System.Convert.ToDouble(value, CultureInfo.InvariantCulture) != 0;
+                        if (text.Trim() == "1" || string.Equals(text.Trim(), "true", StringComparison.OrdinalIgnoreCase)) return true;
+                        if (text.Trim() == "0" || string.Equals(text.Trim(), "false", StringComparison.OrdinalIgnoreCase)) return false;
+                        throw new FormatException();
                     default:
                         string s = value is DateTime ? ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) : System.Convert.ToString(value, CultureInfo.InvariantCulture);
                         if (column.Length > 0 && s.Length > column.Length)
@@ -194,7 +191,6 @@ namespace MelneNor.Stubs
         {
             public char Kind; // i identifier, n number, s string, p parameter, y symbol, e end
             public string Text;
-            public override string ToString() { return Text; }
         }
 
         private class Parser
@@ -335,9 +331,10 @@ namespace MelneNor.Stubs
                     : new SqlError(102, "Incorrect syntax near '" + Peek.Text + "'.");
             }
 
-            private void ExpectWord(string word)
+            private bool ExpectWord(string word)
             {
                 if (!AcceptWord(word)) throw Syntax();
+                return true;
             }
 
             private void ExpectSymbol(string symbol)
@@ -467,7 +464,7 @@ namespace MelneNor.Stubs
                 ExpectWord("FROM");
                 var sources = new List<Source> { TableSource() };
                 var joins = new List<Expr>();
-                while (AcceptWord("JOIN") || (AcceptWord("INNER") && AcceptWordOrFail("JOIN")))
+                while (AcceptWord("JOIN") || (AcceptWord("INNER") && ExpectWord("JOIN")))
                 {
                     sources.Add(TableSource());
                     ExpectWord("ON");
@@ -563,12 +560,6 @@ namespace MelneNor.Stubs
                     result.Count = result.Rows.Count;
                     return result;
                 };
-            }
-
-            private bool AcceptWordOrFail(string word)
-            {
-                ExpectWord(word);
-                return true;
             }
 
             private Statement Update()
