@@ -141,7 +141,7 @@ namespace MelneNor.Stubs
             }
             var text = value as string;
             DateTime result;
-            if (text != null && DateTime.TryParseExact(text.Trim(), new[] { "yyyy-MM-dd HH:mm:ss", "yyyy-MM-dd HH:mm:ss.fff", "yyyy-MM-dd", "yyyy-MM-ddTHH:mm:ss" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out result))
+            if (text != null && DateTime.TryParseExact(text.Trim(), "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out result))
             {
                 return result;
             }
@@ -197,8 +197,8 @@ namespace MelneNor.Stubs
         {
             private static readonly HashSet<string> Reserved = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
             {
-                "SELECT", "FROM", "WHERE", "JOIN", "INNER", "ON", "ORDER", "BY", "UPDATE", "SET", "INSERT", "INTO",
-                "VALUES", "CREATE", "TABLE", "AND", "OR", "NOT", "IS", "NULL", "IN", "AS", "TOP", "ASC", "DESC"
+                "SELECT", "FROM", "WHERE", "JOIN", "ON", "ORDER", "BY", "UPDATE", "SET", "INSERT", "INTO",
+                "VALUES", "CREATE", "TABLE", "AND", "OR", "NOT", "IS", "NULL", "IN", "TOP", "ASC", "DESC"
             };
 
             private readonly List<Token> _tokens = new List<Token>();
@@ -221,12 +221,6 @@ namespace MelneNor.Stubs
                     if (c == '-' && i + 1 < t.Length && t[i + 1] == '-')
                     {
                         while (i < t.Length && t[i] != '\n') i++;
-                        continue;
-                    }
-                    if (c == '/' && i + 1 < t.Length && t[i + 1] == '*')
-                    {
-                        int end = t.IndexOf("*/", i + 2, StringComparison.Ordinal);
-                        i = end < 0 ? t.Length : end + 2;
                         continue;
                     }
                     int start = i;
@@ -263,13 +257,6 @@ namespace MelneNor.Stubs
                         i++;
                         while (i < t.Length && (char.IsLetterOrDigit(t[i]) || t[i] == '_' || t[i] == '$' || t[i] == '#' || t[i] == '@')) i++;
                         Add(c == '@' ? 'p' : 'i', t.Substring(start, i - start));
-                    }
-                    else if (c == '[')
-                    {
-                        int end = t.IndexOf(']', i);
-                        if (end < 0) throw new SqlError(105, "Unclosed quotation mark after the object name.");
-                        Add('i', t.Substring(i + 1, end - i - 1));
-                        i = end + 1;
                     }
                     else
                     {
@@ -331,10 +318,9 @@ namespace MelneNor.Stubs
                     : new SqlError(102, "Incorrect syntax near '" + Peek.Text + "'.");
             }
 
-            private bool ExpectWord(string word)
+            private void ExpectWord(string word)
             {
                 if (!AcceptWord(word)) throw Syntax();
-                return true;
             }
 
             private void ExpectSymbol(string symbol)
@@ -464,7 +450,7 @@ namespace MelneNor.Stubs
                 ExpectWord("FROM");
                 var sources = new List<Source> { TableSource() };
                 var joins = new List<Expr>();
-                while (AcceptWord("JOIN") || (AcceptWord("INNER") && ExpectWord("JOIN")))
+                while (AcceptWord("JOIN"))
                 {
                     sources.Add(TableSource());
                     ExpectWord("ON");
@@ -606,7 +592,6 @@ namespace MelneNor.Stubs
             private Source TableSource()
             {
                 var source = new Source { TableName = Name() };
-                AcceptWord("AS");
                 source.Alias = Peek.Kind == 'i' && !Reserved.Contains(Peek.Text) ? _tokens[_pos++].Text : source.TableName;
                 return source;
             }
@@ -630,10 +615,10 @@ namespace MelneNor.Stubs
 
             private Expr And(List<Source> sources)
             {
-                Expr left = Not(sources);
+                Expr left = Predicate(sources);
                 while (AcceptWord("AND"))
                 {
-                    Expr l = left, r = Not(sources);
+                    Expr l = left, r = Predicate(sources);
                     left = (row, p) =>
                     {
                         object a = l(row, p), b = r(row, p);
@@ -643,26 +628,14 @@ namespace MelneNor.Stubs
                 return left;
             }
 
-            private Expr Not(List<Source> sources)
-            {
-                if (AcceptWord("NOT"))
-                {
-                    Expr e = Not(sources);
-                    return (row, p) => { object v = e(row, p); return v == null ? null : (object)!(bool)v; };
-                }
-                return Predicate(sources);
-            }
-
             private Expr Predicate(List<Source> sources)
             {
                 Expr left = Unary(sources);
                 if (AcceptWord("IS"))
                 {
-                    bool negate = AcceptWord("NOT");
                     ExpectWord("NULL");
-                    return (row, p) => (left(row, p) == null) != negate;
+                    return (row, p) => left(row, p) == null;
                 }
-                bool notIn = AcceptWord("NOT");
                 if (AcceptWord("IN"))
                 {
                     ExpectSymbol("(");
@@ -673,11 +646,10 @@ namespace MelneNor.Stubs
                     {
                         object v = left(row, p);
                         var matches = list.Select(e => Compare(v, e(row, p))).ToList();
-                        if (matches.Any(c => c == 0)) return !notIn;
-                        return matches.Any(c => c == null) ? null : (object)notIn;
+                        if (matches.Any(c => c == 0)) return true;
+                        return matches.Any(c => c == null) ? null : (object)false;
                     };
                 }
-                if (notIn) throw Syntax();
                 if (Peek.Kind == 'y' && new[] { "=", "<>", "!=", "<", ">", "<=", ">=" }.Contains(Peek.Text))
                 {
                     string op = _tokens[_pos++].Text;

@@ -14,8 +14,8 @@ namespace MelneNor.Stubs
 {
     public class TdsServer : IDisposable
     {
-        private const byte SqlBatch = 0x01, Rpc = 0x03, Reply = 0x04, Attention = 0x06, Login7 = 0x10, PreLogin = 0x12;
-        private const ushort DoneMore = 0x01, DoneError = 0x02, DoneCount = 0x10, DoneAttention = 0x20;
+        private const byte SqlBatch = 0x01, Rpc = 0x03, Reply = 0x04, Login7 = 0x10, PreLogin = 0x12;
+        private const ushort DoneMore = 0x01, DoneError = 0x02, DoneCount = 0x10;
         private const ushort SpExecuteSql = 10;
         private static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
         private static readonly DateTime SqlEpoch = new DateTime(1900, 1, 1);
@@ -90,9 +90,6 @@ namespace MelneNor.Stubs
                             break;
                         case Rpc:
                             session.Send(RunRpc(message));
-                            break;
-                        case Attention:
-                            session.Send(Done(0xFD, DoneAttention, 0));
                             break;
                         default:
                             return;
@@ -234,20 +231,19 @@ namespace MelneNor.Stubs
             return ((MemoryStream)w.BaseStream).ToArray();
         }
 
-        /// <summary>Only sp_executesql is served: statement, declarations, then the named values.</summary>
+        /// <summary>
+        /// Only sp_executesql, called by its id, is served: statement, declarations, then the
+        /// named values.
+        /// </summary>
         private byte[] RunRpc(byte[] message)
         {
             var r = new BinaryReader(new MemoryStream(message));
             r.ReadBytes(r.ReadInt32() - 4); // ALL_HEADERS
-            ushort nameLength = r.ReadUInt16();
-            string procedure = nameLength == 0xFFFF
-                ? (r.ReadUInt16() == SpExecuteSql ? "sp_executesql" : "")
-                : Encoding.Unicode.GetString(r.ReadBytes(nameLength * 2));
-            r.ReadUInt16(); // option flags
-            if (!string.Equals(procedure, "sp_executesql", StringComparison.OrdinalIgnoreCase))
+            if (r.ReadUInt16() != 0xFFFF || r.ReadUInt16() != SpExecuteSql)
             {
-                return ErrorReply(new SqlError(2812, "Could not find stored procedure '" + procedure + "'."));
+                return ErrorReply(new SqlError(2812, "Could not find the stored procedure called."));
             }
+            r.ReadUInt16(); // option flags
             var values = new List<KeyValuePair<string, object>>();
             while (r.BaseStream.Position < r.BaseStream.Length)
             {
@@ -281,33 +277,16 @@ namespace MelneNor.Stubs
             byte type = r.ReadByte();
             switch (type)
             {
-                case 0xE7: // NVARCHAR: max length, collation, then a 2-byte length (or a PLP stream for max)
-                    ushort max = r.ReadUInt16();
+                case 0xE7: // NVARCHAR: max length, collation, then a 2-byte length
+                    r.ReadUInt16();
                     r.ReadBytes(5);
-                    if (max == 0xFFFF)
-                    {
-                        if (r.ReadUInt64() == ulong.MaxValue) return null;
-                        var text = new MemoryStream();
-                        for (uint chunk = r.ReadUInt32(); chunk != 0; chunk = r.ReadUInt32())
-                        {
-                            text.Write(r.ReadBytes((int)chunk), 0, (int)chunk);
-                        }
-                        return Encoding.Unicode.GetString(text.ToArray());
-                    }
                     ushort length = r.ReadUInt16();
                     return length == 0xFFFF ? null : Encoding.Unicode.GetString(r.ReadBytes(length));
-                case 0x26: // INTN
-                case 0x68: // BITN
-                case 0x6D: // FLTN
-                case 0x6F: // DATETIMN
+                case 0x6F: // DATETIMN: days since 1900-01-01, then 1/300 seconds since midnight
                     r.ReadByte();
-                    byte size = r.ReadByte();
-                    if (size == 0) return null;
-                    byte[] v = r.ReadBytes(size);
-                    if (type == 0x68) return v[0] != 0;
-                    if (type == 0x6D) return size == 4 ? BitConverter.ToSingle(v, 0) : BitConverter.ToDouble(v, 0);
-                    if (type == 0x6F) return SqlEpoch.AddDays(BitConverter.ToInt32(v, 0)).AddMilliseconds(BitConverter.ToUInt32(v, 4) * 10.0 / 3);
-                    return size == 1 ? v[0] : size == 2 ? BitConverter.ToInt16(v, 0) : size == 4 ? BitConverter.ToInt32(v, 0) : (object)BitConverter.ToInt64(v, 0);
+                    if (r.ReadByte() == 0) return null;
+                    int days = r.ReadInt32();
+                    return SqlEpoch.AddDays(days).AddMilliseconds(r.ReadUInt32() * 10.0 / 3);
                 default:
                     throw new SqlError(8016, "The incoming tabular data stream (TDS) remote procedure call (RPC) protocol stream is incorrect. Parameter type 0x" + type.ToString("X2") + " is not supported here.");
             }

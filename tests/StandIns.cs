@@ -74,9 +74,9 @@ namespace MelneNor.Tests
         private readonly List<string> _messages = new List<string>();
         private readonly Service1 _service;
 
-        public RunningService(Service1 service = null)
+        public RunningService()
         {
-            _service = service ?? new Service1();
+            _service = new Service1();
             _service.Start(StandIns.PortalAddress, 1, message => { lock (_messages) _messages.Add(message); });
         }
 
