@@ -325,8 +325,18 @@ namespace MelneNor
                                         st.rule.name = row["SRL_Name"].ToString();
                                         st.type = (int)row["STA_Type"];
 
-                                        // Rows with an unsupported rule are skipped before their
-                                        // id is added to idStr, so the update does not mark them.
+                                        // This builds a comma-separated id list, for example
+                                        // "3,7,12", for the IN clauses.
+                                        if (!isFirst)
+                                            idStr += ",";
+                                        else
+                                            isFirst = false;
+
+                                        int id = (int)row["STA_Id"];
+                                        idStr += id;
+
+                                        // Rows with an unsupported rule are not uploaded, but their
+                                        // id is already in idStr, so the update marks them too.
                                         Guid ruleGuid = new Guid(row["SRL_RuleGUID"].ToString());
                                         if (ruleGuid == CountPeopleRuleGuid)
                                         {
@@ -368,15 +378,6 @@ namespace MelneNor
                                         st.endTime = (DateTime)row["STA_EndTime"];
                                         st.endTime = st.endTime.ToLocalTime();
 
-                                        // This builds a comma-separated id list, for example
-                                        // "3,7,12", for the IN clauses.
-                                        if (!isFirst)
-                                            idStr += ",";
-                                        else
-                                            isFirst = false;
-
-                                        int id = (int)row["STA_Id"];
-                                        idStr += id;
                                         // Add to content
                                         content.stats.Add(st);
 
@@ -422,29 +423,31 @@ namespace MelneNor
                                             OnDisplayNewMessage("error uploading data, reconnecting");
                                             Reconnect();
                                         }
-
-                                        // Mark stats as uploaded
-                                        SqlCommand command =
-                                            new SqlCommand(updateQueryString, conn);
-                                        object result = command.ExecuteScalar();
-                                        // The count is checked against the batch size only when
-                                        // the scalar is an int.
-                                        if (result is int)
+                                        else
                                         {
-                                            int numOfUpdated = (int) result;
-                                            if (numOfUpdated != content.stats.Count)
+                                            // Mark stats as uploaded
+                                            SqlCommand command =
+                                                new SqlCommand(updateQueryString, conn);
+                                            object result = command.ExecuteScalar();
+                                            // The count is checked against the batch size only when
+                                            // the scalar is an int.
+                                            if (result is int)
                                             {
-                                                string message = string.Format(@"Not all stats rows where updated. Updated {0} stats of {1}", numOfUpdated, content.stats.Count);
-                                                _log.Error(message);
-                                                OnDisplayNewMessage(message);
+                                                int numOfUpdated = (int) result;
+                                                if (numOfUpdated != numOfRows)
+                                                {
+                                                    string message = string.Format(@"Not all stats rows where updated. Updated {0} stats of {1}", numOfUpdated, numOfRows);
+                                                    _log.Error(message);
+                                                    OnDisplayNewMessage(message);
+                                                }
                                             }
-                                        }
 
                                     
-                                        var message2 = string.Format(@"uploaded {0} records", content.stats.Count);
+                                            var message2 = string.Format(@"uploaded {0} records", content.stats.Count);
 
-                                        OnDisplayNewMessage(message2);
-                                        _log.Debug(message2);
+                                            OnDisplayNewMessage(message2);
+                                            _log.Debug(message2);
+                                        }
                                     }
                                 
                                 }

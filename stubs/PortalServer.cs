@@ -1,6 +1,7 @@
 // Stand-in for the BI-Portal REST API: POST <base>/stat and PUT <base>/system/setLicStatus, each
 // with ?apikey=, served on 127.0.0.1. It keeps what it is sent in memory and prints a line for
-// each request it takes.
+// each request it takes. A stat that ends before it starts is not kept, and updatedRecords counts
+// only the stats that were kept.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -58,7 +59,8 @@ namespace MelneNor.Stubs
                 else if (stat)
                 {
                     var content = JObject.Parse(body);
-                    var stats = ((JArray)content["stats"]).Cast<JObject>().ToList();
+                    var stats = ((JArray)content["stats"]).Cast<JObject>()
+                        .Where(one => (DateTime)one["endTime"] >= (DateTime)one["startTime"]).ToList();
                     lock (_stats)
                     {
                         foreach (JObject one in stats)

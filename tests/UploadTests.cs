@@ -25,6 +25,7 @@ namespace MelneNor.Tests
                 {
                     service.WaitFor("uploaded 6 records");
                     Assert.Contains("Found 7 stats", service.Messages);
+                    Assert.DoesNotContain(service.Messages, m => m.StartsWith("Not all stats"));
                 }
                 var stats = standIns.Portal.Stats;
                 Assert.Equal(new[] { 1.5, 2.5, 3.5, 4.5, 5.5, 6.5 }, stats.Select(s => (double)s["value"]));
@@ -42,8 +43,24 @@ namespace MelneNor.Tests
                     Assert.Equal("Test savVi system", (string)stat["system"]["name"]);
                     Assert.Equal(ConfigurationManager.AppSettings["savViID"], (string)stat["system"]["id"]);
                 }
-                Assert.All(Enumerable.Range(1, 6), id => Assert.True(standIns.Uploaded(id)));
-                Assert.False(standIns.Uploaded(7));
+                Assert.All(Enumerable.Range(1, 7), id => Assert.True(standIns.Uploaded(id)));
+            }
+        }
+
+        [Fact]
+        public void UnmappedRowsDoNotHoldBackOlderRows()
+        {
+            // The 20 newest rows belong to a rule whose GUID Service1 does not map.
+            string seed = Seed.Tables + Seed.Rule(1, "0f3c2a1e-5d6b-4c7a-8e9f-102030405060") + Seed.Rule(2, Seed.CountPeople) +
+                          string.Concat(Enumerable.Range(1, 20).Select(id => Seed.Stat(id, 1, id))) + Seed.Stat(21, 2, 21);
+            using (var standIns = new StandIns(seed))
+            {
+                using (var service = new RunningService())
+                {
+                    service.WaitFor("uploaded 1 records");
+                }
+                Assert.Equal(new[] { 21.5 }, standIns.Portal.Stats.Select(s => (double)s["value"]));
+                Assert.All(Enumerable.Range(1, 21), id => Assert.True(standIns.Uploaded(id)));
             }
         }
 
@@ -64,18 +81,22 @@ namespace MelneNor.Tests
             }
         }
 
-        [Fact]
-        public void RefusedUploadLeavesRowsUnsent()
+        [Theory]
+        [InlineData("another-account-key", 0)] // the portal refuses the whole upload
+        [InlineData(null, 1)] // stat 2 ends before it starts, so the portal keeps only stat 1
+        public void RefusedUploadLeavesRowsUnsent(string accountKey, int kept)
         {
-            string seed = Seed.Tables + Seed.Rule(1, Seed.CountPeople) + Seed.Stat(1, 1, 1);
-            using (var standIns = new StandIns(seed, accountKey: "another-account-key"))
+            string seed = Seed.Tables + Seed.Rule(1, Seed.CountPeople) + Seed.Stat(1, 1, 1) +
+                          "INSERT INTO StatisticsData_STA VALUES (2, 1, DATEADD(hour, -2, GETDATE()), DATEADD(hour, -3, GETDATE()), 2, 2.5, 0)\n";
+            using (var standIns = new StandIns(seed, accountKey: accountKey))
             {
                 using (var service = new RunningService())
                 {
                     service.WaitFor("error uploading data, reconnecting");
                 }
-                Assert.Empty(standIns.Portal.Stats);
+                Assert.Equal(kept, standIns.Portal.Stats.Count);
                 Assert.False(standIns.Uploaded(1));
+                Assert.False(standIns.Uploaded(2));
             }
         }
 
