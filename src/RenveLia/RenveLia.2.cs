@@ -11,20 +11,20 @@ namespace MelneNor.RenveLia {
         /// removal takes away one copy.
         /// </summary>
         public event ScheduleAddCompletedEventHandler ScheduleAddCompleted {
-            add { scheduleAddCompletedHandler += value; }
+            add { AddHandler(ref scheduleAddCompletedHandler, value); }
             // Removing a handler that was never added leaves the subscriptions unchanged and does
             // not throw.
-            remove { scheduleAddCompletedHandler -= value; }
+            remove { RemoveHandler(ref scheduleAddCompletedHandler, value); }
         }
         
         public event ScheduleDelCompletedEventHandler ScheduleDelCompleted {
-            add { scheduleDelCompletedHandler += value; }
-            remove { scheduleDelCompletedHandler -= value; }
+            add { AddHandler(ref scheduleDelCompletedHandler, value); }
+            remove { RemoveHandler(ref scheduleDelCompletedHandler, value); }
         }
         
         public event ScheduleUpdateCompletedEventHandler ScheduleUpdateCompleted {
-            add { scheduleUpdateCompletedHandler += value; }
-            remove { scheduleUpdateCompletedHandler -= value; }
+            add { AddHandler(ref scheduleUpdateCompletedHandler, value); }
+            remove { RemoveHandler(ref scheduleUpdateCompletedHandler, value); }
         }
         
         /// <summary>
@@ -33,38 +33,38 @@ namespace MelneNor.RenveLia {
         /// cancelled flags before reading the result.
         /// </summary>
         public event ScheduleGetCompletedEventHandler ScheduleGetCompleted {
-            add { scheduleGetCompletedHandler += value; }
-            remove { scheduleGetCompletedHandler -= value; }
+            add { AddHandler(ref scheduleGetCompletedHandler, value); }
+            remove { RemoveHandler(ref scheduleGetCompletedHandler, value); }
         }
         
         public event ScheduleAddLinkCompletedEventHandler ScheduleAddLinkCompleted {
-            add { scheduleAddLinkCompletedHandler += value; }
-            remove { scheduleAddLinkCompletedHandler -= value; }
+            add { AddHandler(ref scheduleAddLinkCompletedHandler, value); }
+            remove { RemoveHandler(ref scheduleAddLinkCompletedHandler, value); }
         }
         
         public event ScheduleDelLinkCompletedEventHandler ScheduleDelLinkCompleted {
-            add { scheduleDelLinkCompletedHandler += value; }
-            remove { scheduleDelLinkCompletedHandler -= value; }
+            add { AddHandler(ref scheduleDelLinkCompletedHandler, value); }
+            remove { RemoveHandler(ref scheduleDelLinkCompletedHandler, value); }
         }
         
         public event ScheduleHasLinkedEntitiesCompletedEventHandler ScheduleHasLinkedEntitiesCompleted {
-            add { scheduleHasLinkedEntitiesCompletedHandler += value; }
-            remove { scheduleHasLinkedEntitiesCompletedHandler -= value; }
+            add { AddHandler(ref scheduleHasLinkedEntitiesCompletedHandler, value); }
+            remove { RemoveHandler(ref scheduleHasLinkedEntitiesCompletedHandler, value); }
         }
         
         public event ScheduleGetRuleDefaultInitCompletedEventHandler ScheduleGetRuleDefaultInitCompleted {
-            add { scheduleGetRuleDefaultInitCompletedHandler += value; }
-            remove { scheduleGetRuleDefaultInitCompletedHandler -= value; }
+            add { AddHandler(ref scheduleGetRuleDefaultInitCompletedHandler, value); }
+            remove { RemoveHandler(ref scheduleGetRuleDefaultInitCompletedHandler, value); }
         }
         
         public event ScheduleGetSystemDefaultCompletedEventHandler ScheduleGetSystemDefaultCompleted {
-            add { scheduleGetSystemDefaultCompletedHandler += value; }
-            remove { scheduleGetSystemDefaultCompletedHandler -= value; }
+            add { AddHandler(ref scheduleGetSystemDefaultCompletedHandler, value); }
+            remove { RemoveHandler(ref scheduleGetSystemDefaultCompletedHandler, value); }
         }
         
         public event ScheduleGetAllCompletedEventHandler ScheduleGetAllCompleted {
-            add { scheduleGetAllCompletedHandler += value; }
-            remove { scheduleGetAllCompletedHandler -= value; }
+            add { AddHandler(ref scheduleGetAllCompletedHandler, value); }
+            remove { RemoveHandler(ref scheduleGetAllCompletedHandler, value); }
         }
         
         /// <summary>
@@ -72,43 +72,43 @@ namespace MelneNor.RenveLia {
         /// capabilities and settings.
         /// </summary>
         public event SystemGetSoftwareUpdatesCompletedEventHandler SystemGetSoftwareUpdatesCompleted {
-            add { systemGetSoftwareUpdatesCompletedHandler += value; }
-            remove { systemGetSoftwareUpdatesCompletedHandler -= value; }
+            add { AddHandler(ref systemGetSoftwareUpdatesCompletedHandler, value); }
+            remove { RemoveHandler(ref systemGetSoftwareUpdatesCompletedHandler, value); }
         }
         
         public event SystemGetVersionsCompletedEventHandler SystemGetVersionsCompleted {
-            add { systemGetVersionsCompletedHandler += value; }
-            remove { systemGetVersionsCompletedHandler -= value; }
+            add { AddHandler(ref systemGetVersionsCompletedHandler, value); }
+            remove { RemoveHandler(ref systemGetVersionsCompletedHandler, value); }
         }
         
         public event SystemGetNameCompletedEventHandler SystemGetNameCompleted {
-            add { systemGetNameCompletedHandler += value; }
-            remove { systemGetNameCompletedHandler -= value; }
+            add { AddHandler(ref systemGetNameCompletedHandler, value); }
+            remove { RemoveHandler(ref systemGetNameCompletedHandler, value); }
         }
         
         public event SystemUpdateNameCompletedEventHandler SystemUpdateNameCompleted {
-            add { systemUpdateNameCompletedHandler += value; }
-            remove { systemUpdateNameCompletedHandler -= value; }
+            add { AddHandler(ref systemUpdateNameCompletedHandler, value); }
+            remove { RemoveHandler(ref systemUpdateNameCompletedHandler, value); }
         }
         
         public event SystemGetCapabilitiesCompletedEventHandler SystemGetCapabilitiesCompleted {
-            add { systemGetCapabilitiesCompletedHandler += value; }
-            remove { systemGetCapabilitiesCompletedHandler -= value; }
+            add { AddHandler(ref systemGetCapabilitiesCompletedHandler, value); }
+            remove { RemoveHandler(ref systemGetCapabilitiesCompletedHandler, value); }
         }
         
         public event SystemSetSettingsCompletedEventHandler SystemSetSettingsCompleted {
-            add { systemSetSettingsCompletedHandler += value; }
-            remove { systemSetSettingsCompletedHandler -= value; }
+            add { AddHandler(ref systemSetSettingsCompletedHandler, value); }
+            remove { RemoveHandler(ref systemSetSettingsCompletedHandler, value); }
         }
         
         public event SystemGetSettingsCompletedEventHandler SystemGetSettingsCompleted {
-            add { systemGetSettingsCompletedHandler += value; }
-            remove { systemGetSettingsCompletedHandler -= value; }
+            add { AddHandler(ref systemGetSettingsCompletedHandler, value); }
+            remove { RemoveHandler(ref systemGetSettingsCompletedHandler, value); }
         }
         
         public event ViSystemGetAllTreeCompletedEventHandler ViSystemGetAllTreeCompleted {
-            add { viSystemGetAllTreeCompletedHandler += value; }
-            remove { viSystemGetAllTreeCompletedHandler -= value; }
+            add { AddHandler(ref viSystemGetAllTreeCompletedHandler, value); }
+            remove { RemoveHandler(ref viSystemGetAllTreeCompletedHandler, value); }
         }
         
         /// <summary>
@@ -116,13 +116,13 @@ namespace MelneNor.RenveLia {
         /// license file, SKUs, rule and feature availability, and evaluation activation.
         /// </summary>
         public event LicenseCountUnitsCompletedEventHandler LicenseCountUnitsCompleted {
-            add { licenseCountUnitsCompletedHandler += value; }
-            remove { licenseCountUnitsCompletedHandler -= value; }
+            add { AddHandler(ref licenseCountUnitsCompletedHandler, value); }
+            remove { RemoveHandler(ref licenseCountUnitsCompletedHandler, value); }
         }
         
         public event LicenseReloadCompletedEventHandler LicenseReloadCompleted {
-            add { licenseReloadCompletedHandler += value; }
-            remove { licenseReloadCompletedHandler -= value; }
+            add { AddHandler(ref licenseReloadCompletedHandler, value); }
+            remove { RemoveHandler(ref licenseReloadCompletedHandler, value); }
         }
         
         /// <summary>
@@ -130,38 +130,38 @@ namespace MelneNor.RenveLia {
         /// before any of them are renamed.
         /// </summary>
         public event LicenseApplyLicenseFileCompletedEventHandler LicenseApplyLicenseFileCompleted {
-            add { licenseApplyLicenseFileCompletedHandler += value; }
-            remove { licenseApplyLicenseFileCompletedHandler -= value; }
+            add { AddHandler(ref licenseApplyLicenseFileCompletedHandler, value); }
+            remove { RemoveHandler(ref licenseApplyLicenseFileCompletedHandler, value); }
         }
         
         public event LicenseSKUGetAllCompletedEventHandler LicenseSKUGetAllCompleted {
-            add { licenseSKUGetAllCompletedHandler += value; }
-            remove { licenseSKUGetAllCompletedHandler -= value; }
+            add { AddHandler(ref licenseSKUGetAllCompletedHandler, value); }
+            remove { RemoveHandler(ref licenseSKUGetAllCompletedHandler, value); }
         }
         
         public event LicenseResourcesUsageSKUGetAllCompletedEventHandler LicenseResourcesUsageSKUGetAllCompleted {
-            add { licenseResourcesUsageSKUGetAllCompletedHandler += value; }
-            remove { licenseResourcesUsageSKUGetAllCompletedHandler -= value; }
+            add { AddHandler(ref licenseResourcesUsageSKUGetAllCompletedHandler, value); }
+            remove { RemoveHandler(ref licenseResourcesUsageSKUGetAllCompletedHandler, value); }
         }
         
         public event LicenseRuleIsAvailableCompletedEventHandler LicenseRuleIsAvailableCompleted {
-            add { licenseRuleIsAvailableCompletedHandler += value; }
-            remove { licenseRuleIsAvailableCompletedHandler -= value; }
+            add { AddHandler(ref licenseRuleIsAvailableCompletedHandler, value); }
+            remove { RemoveHandler(ref licenseRuleIsAvailableCompletedHandler, value); }
         }
         
         public event LicenseRulesAreAvailableCompletedEventHandler LicenseRulesAreAvailableCompleted {
-            add { licenseRulesAreAvailableCompletedHandler += value; }
-            remove { licenseRulesAreAvailableCompletedHandler -= value; }
+            add { AddHandler(ref licenseRulesAreAvailableCompletedHandler, value); }
+            remove { RemoveHandler(ref licenseRulesAreAvailableCompletedHandler, value); }
         }
         
         public event LicenseIsFeatureAvailableCompletedEventHandler LicenseIsFeatureAvailableCompleted {
-            add { licenseIsFeatureAvailableCompletedHandler += value; }
-            remove { licenseIsFeatureAvailableCompletedHandler -= value; }
+            add { AddHandler(ref licenseIsFeatureAvailableCompletedHandler, value); }
+            remove { RemoveHandler(ref licenseIsFeatureAvailableCompletedHandler, value); }
         }
         
         public event LicenseActivateEvaluationCompletedEventHandler LicenseActivateEvaluationCompleted {
-            add { licenseActivateEvaluationCompletedHandler += value; }
-            remove { licenseActivateEvaluationCompletedHandler -= value; }
+            add { AddHandler(ref licenseActivateEvaluationCompletedHandler, value); }
+            remove { RemoveHandler(ref licenseActivateEvaluationCompletedHandler, value); }
         }
     }
 }
