@@ -17,36 +17,36 @@ namespace MelneNor.RenveLia {
             add {
                 // This snapshot is the starting guess for the loop. It may already be stale by the
                 // time the swap runs, and the compare-and-swap below detects that.
-                VIAgentProxyGetByAgentIdCompletedEventHandler handler = viAgentProxyGetByAgentIdCompletedHandler;
-                VIAgentProxyGetByAgentIdCompletedEventHandler handler2;
+                VIAgentProxyGetByAgentIdCompletedEventHandler current = viAgentProxyGetByAgentIdCompletedHandler;
+                VIAgentProxyGetByAgentIdCompletedEventHandler previous;
                 do {
                     // This remembers which list the new one was built from. The swap succeeds only
                     // if the field still holds exactly this instance.
-                    handler2 = handler;
+                    previous = current;
                     // Delegates are immutable, so Combine returns a new list and never changes
-                    // handler2. Subscribing the same handler twice adds it twice, and it will then
+                    // previous. Subscribing the same handler twice adds it twice, and it will then
                     // run twice. A null value leaves the list unchanged.
-                    VIAgentProxyGetByAgentIdCompletedEventHandler handler3 = (VIAgentProxyGetByAgentIdCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    // CompareExchange stores handler3 only when the field still equals handler2.
+                    VIAgentProxyGetByAgentIdCompletedEventHandler updated = (VIAgentProxyGetByAgentIdCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    // CompareExchange stores updated only when the field still equals previous.
                     // It always returns the value it found, so a mismatch shows another thread got
                     // in first.
-                    handler = System.Threading.Interlocked.CompareExchange(ref viAgentProxyGetByAgentIdCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    current = System.Threading.Interlocked.CompareExchange(ref viAgentProxyGetByAgentIdCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
             // Removal follows the same retry rule as add. Removing a handler that was never added
             // leaves the list as it was, and the loop ends after one pass.
             remove {
-                VIAgentProxyGetByAgentIdCompletedEventHandler handler = viAgentProxyGetByAgentIdCompletedHandler;
-                VIAgentProxyGetByAgentIdCompletedEventHandler handler2;
+                VIAgentProxyGetByAgentIdCompletedEventHandler current = viAgentProxyGetByAgentIdCompletedHandler;
+                VIAgentProxyGetByAgentIdCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
+                    previous = current;
                     // Remove drops only the last matching entry. A handler added twice must be
                     // removed twice. Removing the only handler leaves null.
-                    VIAgentProxyGetByAgentIdCompletedEventHandler handler3 = (VIAgentProxyGetByAgentIdCompletedEventHandler)System.Delegate.Remove(handler2, value);
+                    VIAgentProxyGetByAgentIdCompletedEventHandler updated = (VIAgentProxyGetByAgentIdCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // If a concurrent add or remove replaced the list since it was read, this swap
                     // does nothing and the loop rebuilds from the newer list.
-                    handler = System.Threading.Interlocked.CompareExchange(ref viAgentProxyGetByAgentIdCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    current = System.Threading.Interlocked.CompareExchange(ref viAgentProxyGetByAgentIdCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -56,26 +56,26 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event VIAgentProxyGetLoadStatusCompletedEventHandler VIAgentProxyGetLoadStatusCompleted {
             add {
-                VIAgentProxyGetLoadStatusCompletedEventHandler handler = viAgentProxyGetLoadStatusCompletedHandler;
-                VIAgentProxyGetLoadStatusCompletedEventHandler handler2;
+                VIAgentProxyGetLoadStatusCompletedEventHandler current = viAgentProxyGetLoadStatusCompletedHandler;
+                VIAgentProxyGetLoadStatusCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
+                    previous = current;
                     // Combine builds a fresh list, so a thread already invoking the old list is
                     // not affected by this add.
-                    VIAgentProxyGetLoadStatusCompletedEventHandler handler3 = (VIAgentProxyGetLoadStatusCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref viAgentProxyGetLoadStatusCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    VIAgentProxyGetLoadStatusCompletedEventHandler updated = (VIAgentProxyGetLoadStatusCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref viAgentProxyGetLoadStatusCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
             // Each remove takes out one occurrence, the last one added. An unknown handler changes
             // nothing.
             remove {
-                VIAgentProxyGetLoadStatusCompletedEventHandler handler = viAgentProxyGetLoadStatusCompletedHandler;
-                VIAgentProxyGetLoadStatusCompletedEventHandler handler2;
+                VIAgentProxyGetLoadStatusCompletedEventHandler current = viAgentProxyGetLoadStatusCompletedHandler;
+                VIAgentProxyGetLoadStatusCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    VIAgentProxyGetLoadStatusCompletedEventHandler handler3 = (VIAgentProxyGetLoadStatusCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref viAgentProxyGetLoadStatusCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    previous = current;
+                    VIAgentProxyGetLoadStatusCompletedEventHandler updated = (VIAgentProxyGetLoadStatusCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref viAgentProxyGetLoadStatusCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -85,25 +85,25 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event VIAgentProxyAttachVapToIdCompletedEventHandler VIAgentProxyAttachVapToIdCompleted {
             add {
-                VIAgentProxyAttachVapToIdCompletedEventHandler handler = viAgentProxyAttachVapToIdCompletedHandler;
-                VIAgentProxyAttachVapToIdCompletedEventHandler handler2;
+                VIAgentProxyAttachVapToIdCompletedEventHandler current = viAgentProxyAttachVapToIdCompletedHandler;
+                VIAgentProxyAttachVapToIdCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
+                    previous = current;
                     // A null value passes through Combine as a no-op, so the field keeps its
                     // current list.
-                    VIAgentProxyAttachVapToIdCompletedEventHandler handler3 = (VIAgentProxyAttachVapToIdCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref viAgentProxyAttachVapToIdCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    VIAgentProxyAttachVapToIdCompletedEventHandler updated = (VIAgentProxyAttachVapToIdCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref viAgentProxyAttachVapToIdCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
             // When the last handler is removed, the field goes back to null.
             remove {
-                VIAgentProxyAttachVapToIdCompletedEventHandler handler = viAgentProxyAttachVapToIdCompletedHandler;
-                VIAgentProxyAttachVapToIdCompletedEventHandler handler2;
+                VIAgentProxyAttachVapToIdCompletedEventHandler current = viAgentProxyAttachVapToIdCompletedHandler;
+                VIAgentProxyAttachVapToIdCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    VIAgentProxyAttachVapToIdCompletedEventHandler handler3 = (VIAgentProxyAttachVapToIdCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref viAgentProxyAttachVapToIdCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    previous = current;
+                    VIAgentProxyAttachVapToIdCompletedEventHandler updated = (VIAgentProxyAttachVapToIdCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref viAgentProxyAttachVapToIdCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -112,26 +112,26 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event VIAgentProxyUnAttachVapFromIdCompletedEventHandler VIAgentProxyUnAttachVapFromIdCompleted {
             add {
-                VIAgentProxyUnAttachVapFromIdCompletedEventHandler handler = viAgentProxyUnAttachVapFromIdCompletedHandler;
-                VIAgentProxyUnAttachVapFromIdCompletedEventHandler handler2;
+                VIAgentProxyUnAttachVapFromIdCompletedEventHandler current = viAgentProxyUnAttachVapFromIdCompletedHandler;
+                VIAgentProxyUnAttachVapFromIdCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    // The new list is published only if the field still holds handler2, as the
+                    previous = current;
+                    // The new list is published only if the field still holds previous, as the
                     // loop condition checks by reference.
-                    VIAgentProxyUnAttachVapFromIdCompletedEventHandler handler3 = (VIAgentProxyUnAttachVapFromIdCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref viAgentProxyUnAttachVapFromIdCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    VIAgentProxyUnAttachVapFromIdCompletedEventHandler updated = (VIAgentProxyUnAttachVapFromIdCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref viAgentProxyUnAttachVapFromIdCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
             // Removing during a concurrent raise affects only later raises. A raise already
             // running keeps the list it read.
             remove {
-                VIAgentProxyUnAttachVapFromIdCompletedEventHandler handler = viAgentProxyUnAttachVapFromIdCompletedHandler;
-                VIAgentProxyUnAttachVapFromIdCompletedEventHandler handler2;
+                VIAgentProxyUnAttachVapFromIdCompletedEventHandler current = viAgentProxyUnAttachVapFromIdCompletedHandler;
+                VIAgentProxyUnAttachVapFromIdCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    VIAgentProxyUnAttachVapFromIdCompletedEventHandler handler3 = (VIAgentProxyUnAttachVapFromIdCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref viAgentProxyUnAttachVapFromIdCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    previous = current;
+                    VIAgentProxyUnAttachVapFromIdCompletedEventHandler updated = (VIAgentProxyUnAttachVapFromIdCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref viAgentProxyUnAttachVapFromIdCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -141,25 +141,25 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event ApplicationServerGetAllCompletedEventHandler ApplicationServerGetAllCompleted {
             add {
-                ApplicationServerGetAllCompletedEventHandler handler = applicationServerGetAllCompletedHandler;
-                ApplicationServerGetAllCompletedEventHandler handler2;
+                ApplicationServerGetAllCompletedEventHandler current = applicationServerGetAllCompletedHandler;
+                ApplicationServerGetAllCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
+                    previous = current;
                     // Order matters to callers, because handlers added earlier run earlier.
-                    ApplicationServerGetAllCompletedEventHandler handler3 = (ApplicationServerGetAllCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref applicationServerGetAllCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    ApplicationServerGetAllCompletedEventHandler updated = (ApplicationServerGetAllCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref applicationServerGetAllCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
             // Remove matches by target and method. A new lambda with the same body is a different
             // delegate and removes nothing.
             remove {
-                ApplicationServerGetAllCompletedEventHandler handler = applicationServerGetAllCompletedHandler;
-                ApplicationServerGetAllCompletedEventHandler handler2;
+                ApplicationServerGetAllCompletedEventHandler current = applicationServerGetAllCompletedHandler;
+                ApplicationServerGetAllCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    ApplicationServerGetAllCompletedEventHandler handler3 = (ApplicationServerGetAllCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref applicationServerGetAllCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    previous = current;
+                    ApplicationServerGetAllCompletedEventHandler updated = (ApplicationServerGetAllCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref applicationServerGetAllCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -168,24 +168,24 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event ApplicationServerDelCompletedEventHandler ApplicationServerDelCompleted {
             add {
-                ApplicationServerDelCompletedEventHandler handler = applicationServerDelCompletedHandler;
-                ApplicationServerDelCompletedEventHandler handler2;
+                ApplicationServerDelCompletedEventHandler current = applicationServerDelCompletedHandler;
+                ApplicationServerDelCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
+                    previous = current;
                     // Duplicate subscriptions are kept, so the handler runs once per add.
-                    ApplicationServerDelCompletedEventHandler handler3 = (ApplicationServerDelCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref applicationServerDelCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    ApplicationServerDelCompletedEventHandler updated = (ApplicationServerDelCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref applicationServerDelCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
             // A handler that is not present leaves the list untouched.
             remove {
-                ApplicationServerDelCompletedEventHandler handler = applicationServerDelCompletedHandler;
-                ApplicationServerDelCompletedEventHandler handler2;
+                ApplicationServerDelCompletedEventHandler current = applicationServerDelCompletedHandler;
+                ApplicationServerDelCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    ApplicationServerDelCompletedEventHandler handler3 = (ApplicationServerDelCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref applicationServerDelCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    previous = current;
+                    ApplicationServerDelCompletedEventHandler updated = (ApplicationServerDelCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref applicationServerDelCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -195,24 +195,24 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event PtzSwitchToManualByAgentIpCompletedEventHandler PtzSwitchToManualByAgentIpCompleted {
             add {
-                PtzSwitchToManualByAgentIpCompletedEventHandler handler = ptzSwitchToManualByAgentIpCompletedHandler;
-                PtzSwitchToManualByAgentIpCompletedEventHandler handler2;
+                PtzSwitchToManualByAgentIpCompletedEventHandler current = ptzSwitchToManualByAgentIpCompletedHandler;
+                PtzSwitchToManualByAgentIpCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
+                    previous = current;
                     // A new combined list is built each pass, and a lost race discards it.
-                    PtzSwitchToManualByAgentIpCompletedEventHandler handler3 = (PtzSwitchToManualByAgentIpCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ptzSwitchToManualByAgentIpCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    PtzSwitchToManualByAgentIpCompletedEventHandler updated = (PtzSwitchToManualByAgentIpCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref ptzSwitchToManualByAgentIpCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
             // Removal retries until its swap wins against concurrent changes.
             remove {
-                PtzSwitchToManualByAgentIpCompletedEventHandler handler = ptzSwitchToManualByAgentIpCompletedHandler;
-                PtzSwitchToManualByAgentIpCompletedEventHandler handler2;
+                PtzSwitchToManualByAgentIpCompletedEventHandler current = ptzSwitchToManualByAgentIpCompletedHandler;
+                PtzSwitchToManualByAgentIpCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    PtzSwitchToManualByAgentIpCompletedEventHandler handler3 = (PtzSwitchToManualByAgentIpCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ptzSwitchToManualByAgentIpCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    previous = current;
+                    PtzSwitchToManualByAgentIpCompletedEventHandler updated = (PtzSwitchToManualByAgentIpCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref ptzSwitchToManualByAgentIpCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -221,26 +221,26 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event PtzGotoPresetCompletedEventHandler PtzGotoPresetCompleted {
             add {
-                PtzGotoPresetCompletedEventHandler handler = ptzGotoPresetCompletedHandler;
-                PtzGotoPresetCompletedEventHandler handler2;
+                PtzGotoPresetCompletedEventHandler current = ptzGotoPresetCompletedHandler;
+                PtzGotoPresetCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    // Combine keeps handler2 intact, so a retry can safely rebuild from a newer
+                    previous = current;
+                    // Combine keeps previous intact, so a retry can safely rebuild from a newer
                     // snapshot.
-                    PtzGotoPresetCompletedEventHandler handler3 = (PtzGotoPresetCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ptzGotoPresetCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    PtzGotoPresetCompletedEventHandler updated = (PtzGotoPresetCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref ptzGotoPresetCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
             // Removing the final handler stores null, so the field is null again when nothing is
             // subscribed.
             remove {
-                PtzGotoPresetCompletedEventHandler handler = ptzGotoPresetCompletedHandler;
-                PtzGotoPresetCompletedEventHandler handler2;
+                PtzGotoPresetCompletedEventHandler current = ptzGotoPresetCompletedHandler;
+                PtzGotoPresetCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    PtzGotoPresetCompletedEventHandler handler3 = (PtzGotoPresetCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ptzGotoPresetCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    previous = current;
+                    PtzGotoPresetCompletedEventHandler updated = (PtzGotoPresetCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref ptzGotoPresetCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -249,24 +249,24 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event PtzControlCompletedEventHandler PtzControlCompleted {
             add {
-                PtzControlCompletedEventHandler handler = ptzControlCompletedHandler;
-                PtzControlCompletedEventHandler handler2;
+                PtzControlCompletedEventHandler current = ptzControlCompletedHandler;
+                PtzControlCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
+                    previous = current;
                     // A duplicate value is appended, not ignored.
-                    PtzControlCompletedEventHandler handler3 = (PtzControlCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ptzControlCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    PtzControlCompletedEventHandler updated = (PtzControlCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref ptzControlCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
             // One remove undoes one add of the same handler.
             remove {
-                PtzControlCompletedEventHandler handler = ptzControlCompletedHandler;
-                PtzControlCompletedEventHandler handler2;
+                PtzControlCompletedEventHandler current = ptzControlCompletedHandler;
+                PtzControlCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    PtzControlCompletedEventHandler handler3 = (PtzControlCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ptzControlCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    previous = current;
+                    PtzControlCompletedEventHandler updated = (PtzControlCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref ptzControlCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -275,24 +275,24 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event PtzSpeedTestCompletedEventHandler PtzSpeedTestCompleted {
             add {
-                PtzSpeedTestCompletedEventHandler handler = ptzSpeedTestCompletedHandler;
-                PtzSpeedTestCompletedEventHandler handler2;
+                PtzSpeedTestCompletedEventHandler current = ptzSpeedTestCompletedHandler;
+                PtzSpeedTestCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    // The list is published only when the field still refers to handler2.
-                    PtzSpeedTestCompletedEventHandler handler3 = (PtzSpeedTestCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ptzSpeedTestCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    previous = current;
+                    // The list is published only when the field still refers to previous.
+                    PtzSpeedTestCompletedEventHandler updated = (PtzSpeedTestCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref ptzSpeedTestCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
             // Unsubscribing an absent handler is a no-op, and the loop ends after one pass.
             remove {
-                PtzSpeedTestCompletedEventHandler handler = ptzSpeedTestCompletedHandler;
-                PtzSpeedTestCompletedEventHandler handler2;
+                PtzSpeedTestCompletedEventHandler current = ptzSpeedTestCompletedHandler;
+                PtzSpeedTestCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    PtzSpeedTestCompletedEventHandler handler3 = (PtzSpeedTestCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ptzSpeedTestCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    previous = current;
+                    PtzSpeedTestCompletedEventHandler updated = (PtzSpeedTestCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref ptzSpeedTestCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -301,24 +301,24 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event SceneGetPlaybackIndexingAvailablityCompletedEventHandler SceneGetPlaybackIndexingAvailablityCompleted {
             add {
-                SceneGetPlaybackIndexingAvailablityCompletedEventHandler handler = sceneGetPlaybackIndexingAvailablityCompletedHandler;
-                SceneGetPlaybackIndexingAvailablityCompletedEventHandler handler2;
+                SceneGetPlaybackIndexingAvailablityCompletedEventHandler current = sceneGetPlaybackIndexingAvailablityCompletedHandler;
+                SceneGetPlaybackIndexingAvailablityCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    // Combine returns a new list, and handler2 is not modified.
-                    SceneGetPlaybackIndexingAvailablityCompletedEventHandler handler3 = (SceneGetPlaybackIndexingAvailablityCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref sceneGetPlaybackIndexingAvailablityCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    previous = current;
+                    // Combine returns a new list, and previous is not modified.
+                    SceneGetPlaybackIndexingAvailablityCompletedEventHandler updated = (SceneGetPlaybackIndexingAvailablityCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref sceneGetPlaybackIndexingAvailablityCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
             // Remove drops the last matching occurrence only.
             remove {
-                SceneGetPlaybackIndexingAvailablityCompletedEventHandler handler = sceneGetPlaybackIndexingAvailablityCompletedHandler;
-                SceneGetPlaybackIndexingAvailablityCompletedEventHandler handler2;
+                SceneGetPlaybackIndexingAvailablityCompletedEventHandler current = sceneGetPlaybackIndexingAvailablityCompletedHandler;
+                SceneGetPlaybackIndexingAvailablityCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    SceneGetPlaybackIndexingAvailablityCompletedEventHandler handler3 = (SceneGetPlaybackIndexingAvailablityCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref sceneGetPlaybackIndexingAvailablityCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    previous = current;
+                    SceneGetPlaybackIndexingAvailablityCompletedEventHandler updated = (SceneGetPlaybackIndexingAvailablityCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref sceneGetPlaybackIndexingAvailablityCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -327,24 +327,24 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event SceneGetAllCompletedEventHandler SceneGetAllCompleted {
             add {
-                SceneGetAllCompletedEventHandler handler = sceneGetAllCompletedHandler;
-                SceneGetAllCompletedEventHandler handler2;
+                SceneGetAllCompletedEventHandler current = sceneGetAllCompletedHandler;
+                SceneGetAllCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
+                    previous = current;
                     // The order of adds sets the order in which handlers run.
-                    SceneGetAllCompletedEventHandler handler3 = (SceneGetAllCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref sceneGetAllCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    SceneGetAllCompletedEventHandler updated = (SceneGetAllCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref sceneGetAllCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
             // When no handler is left after removal, the field becomes null.
             remove {
-                SceneGetAllCompletedEventHandler handler = sceneGetAllCompletedHandler;
-                SceneGetAllCompletedEventHandler handler2;
+                SceneGetAllCompletedEventHandler current = sceneGetAllCompletedHandler;
+                SceneGetAllCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    SceneGetAllCompletedEventHandler handler3 = (SceneGetAllCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref sceneGetAllCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    previous = current;
+                    SceneGetAllCompletedEventHandler updated = (SceneGetAllCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref sceneGetAllCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -353,26 +353,26 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event SceneGetCompletedEventHandler SceneGetCompleted {
             add {
-                SceneGetCompletedEventHandler handler = sceneGetCompletedHandler;
-                SceneGetCompletedEventHandler handler2;
+                SceneGetCompletedEventHandler current = sceneGetCompletedHandler;
+                SceneGetCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    // Each attempt builds its list from handler2, the snapshot the swap checks
+                    previous = current;
+                    // Each attempt builds its list from previous, the snapshot the swap checks
                     // against.
-                    SceneGetCompletedEventHandler handler3 = (SceneGetCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref sceneGetCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    SceneGetCompletedEventHandler updated = (SceneGetCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref sceneGetCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
             // A failed swap means another thread changed the list, so the loop rebuilds from the
             // returned value.
             remove {
-                SceneGetCompletedEventHandler handler = sceneGetCompletedHandler;
-                SceneGetCompletedEventHandler handler2;
+                SceneGetCompletedEventHandler current = sceneGetCompletedHandler;
+                SceneGetCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    SceneGetCompletedEventHandler handler3 = (SceneGetCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref sceneGetCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    previous = current;
+                    SceneGetCompletedEventHandler updated = (SceneGetCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref sceneGetCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -381,24 +381,24 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event SceneAddCompletedEventHandler SceneAddCompleted {
             add {
-                SceneAddCompletedEventHandler handler = sceneAddCompletedHandler;
-                SceneAddCompletedEventHandler handler2;
+                SceneAddCompletedEventHandler current = sceneAddCompletedHandler;
+                SceneAddCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
+                    previous = current;
                     // Adding a handler that is already present makes it run twice.
-                    SceneAddCompletedEventHandler handler3 = (SceneAddCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref sceneAddCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    SceneAddCompletedEventHandler updated = (SceneAddCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref sceneAddCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
             // An unknown handler leaves the list unchanged.
             remove {
-                SceneAddCompletedEventHandler handler = sceneAddCompletedHandler;
-                SceneAddCompletedEventHandler handler2;
+                SceneAddCompletedEventHandler current = sceneAddCompletedHandler;
+                SceneAddCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    SceneAddCompletedEventHandler handler3 = (SceneAddCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref sceneAddCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    previous = current;
+                    SceneAddCompletedEventHandler updated = (SceneAddCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref sceneAddCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -407,24 +407,24 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event SceneDelCompletedEventHandler SceneDelCompleted {
             add {
-                SceneDelCompletedEventHandler handler = sceneDelCompletedHandler;
-                SceneDelCompletedEventHandler handler2;
+                SceneDelCompletedEventHandler current = sceneDelCompletedHandler;
+                SceneDelCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
+                    previous = current;
                     // A null value leaves the list as it is.
-                    SceneDelCompletedEventHandler handler3 = (SceneDelCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref sceneDelCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    SceneDelCompletedEventHandler updated = (SceneDelCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref sceneDelCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
             // Removal affects only raises that read the field afterwards.
             remove {
-                SceneDelCompletedEventHandler handler = sceneDelCompletedHandler;
-                SceneDelCompletedEventHandler handler2;
+                SceneDelCompletedEventHandler current = sceneDelCompletedHandler;
+                SceneDelCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    SceneDelCompletedEventHandler handler3 = (SceneDelCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref sceneDelCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    previous = current;
+                    SceneDelCompletedEventHandler updated = (SceneDelCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref sceneDelCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -433,24 +433,24 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event SceneUpdateCompletedEventHandler SceneUpdateCompleted {
             add {
-                SceneUpdateCompletedEventHandler handler = sceneUpdateCompletedHandler;
-                SceneUpdateCompletedEventHandler handler2;
+                SceneUpdateCompletedEventHandler current = sceneUpdateCompletedHandler;
+                SceneUpdateCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
+                    previous = current;
                     // The new list replaces the old one only if nothing changed in between.
-                    SceneUpdateCompletedEventHandler handler3 = (SceneUpdateCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref sceneUpdateCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    SceneUpdateCompletedEventHandler updated = (SceneUpdateCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref sceneUpdateCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
             // Each remove undoes one add, taking the most recent matching one.
             remove {
-                SceneUpdateCompletedEventHandler handler = sceneUpdateCompletedHandler;
-                SceneUpdateCompletedEventHandler handler2;
+                SceneUpdateCompletedEventHandler current = sceneUpdateCompletedHandler;
+                SceneUpdateCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    SceneUpdateCompletedEventHandler handler3 = (SceneUpdateCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref sceneUpdateCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    previous = current;
+                    SceneUpdateCompletedEventHandler updated = (SceneUpdateCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref sceneUpdateCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -459,25 +459,25 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event SceneStartIndexingCompletedEventHandler SceneStartIndexingCompleted {
             add {
-                SceneStartIndexingCompletedEventHandler handler = sceneStartIndexingCompletedHandler;
-                SceneStartIndexingCompletedEventHandler handler2;
+                SceneStartIndexingCompletedEventHandler current = sceneStartIndexingCompletedHandler;
+                SceneStartIndexingCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
+                    previous = current;
                     // Combine never changes the existing list, which keeps concurrent readers
                     // consistent.
-                    SceneStartIndexingCompletedEventHandler handler3 = (SceneStartIndexingCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref sceneStartIndexingCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    SceneStartIndexingCompletedEventHandler updated = (SceneStartIndexingCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref sceneStartIndexingCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
             // Unsubscribing a handler that was never added changes nothing.
             remove {
-                SceneStartIndexingCompletedEventHandler handler = sceneStartIndexingCompletedHandler;
-                SceneStartIndexingCompletedEventHandler handler2;
+                SceneStartIndexingCompletedEventHandler current = sceneStartIndexingCompletedHandler;
+                SceneStartIndexingCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    SceneStartIndexingCompletedEventHandler handler3 = (SceneStartIndexingCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref sceneStartIndexingCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    previous = current;
+                    SceneStartIndexingCompletedEventHandler updated = (SceneStartIndexingCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref sceneStartIndexingCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -486,24 +486,24 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event SceneStopIndexingCompletedEventHandler SceneStopIndexingCompleted {
             add {
-                SceneStopIndexingCompletedEventHandler handler = sceneStopIndexingCompletedHandler;
-                SceneStopIndexingCompletedEventHandler handler2;
+                SceneStopIndexingCompletedEventHandler current = sceneStopIndexingCompletedHandler;
+                SceneStopIndexingCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
+                    previous = current;
                     // Duplicate adds are kept, so the handler runs once per add.
-                    SceneStopIndexingCompletedEventHandler handler3 = (SceneStopIndexingCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref sceneStopIndexingCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    SceneStopIndexingCompletedEventHandler updated = (SceneStopIndexingCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref sceneStopIndexingCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
             // Removing the last handler sets the field back to null.
             remove {
-                SceneStopIndexingCompletedEventHandler handler = sceneStopIndexingCompletedHandler;
-                SceneStopIndexingCompletedEventHandler handler2;
+                SceneStopIndexingCompletedEventHandler current = sceneStopIndexingCompletedHandler;
+                SceneStopIndexingCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    SceneStopIndexingCompletedEventHandler handler3 = (SceneStopIndexingCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref sceneStopIndexingCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    previous = current;
+                    SceneStopIndexingCompletedEventHandler updated = (SceneStopIndexingCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref sceneStopIndexingCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -512,25 +512,25 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event SceneStartPlaybackCompletedEventHandler SceneStartPlaybackCompleted {
             add {
-                SceneStartPlaybackCompletedEventHandler handler = sceneStartPlaybackCompletedHandler;
-                SceneStartPlaybackCompletedEventHandler handler2;
+                SceneStartPlaybackCompletedEventHandler current = sceneStartPlaybackCompletedHandler;
+                SceneStartPlaybackCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    // The swap succeeds only when the field still holds handler2, compared by
+                    previous = current;
+                    // The swap succeeds only when the field still holds previous, compared by
                     // reference.
-                    SceneStartPlaybackCompletedEventHandler handler3 = (SceneStartPlaybackCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref sceneStartPlaybackCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    SceneStartPlaybackCompletedEventHandler updated = (SceneStartPlaybackCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref sceneStartPlaybackCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
             // Remove retries until no other thread has changed the list in between.
             remove {
-                SceneStartPlaybackCompletedEventHandler handler = sceneStartPlaybackCompletedHandler;
-                SceneStartPlaybackCompletedEventHandler handler2;
+                SceneStartPlaybackCompletedEventHandler current = sceneStartPlaybackCompletedHandler;
+                SceneStartPlaybackCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    SceneStartPlaybackCompletedEventHandler handler3 = (SceneStartPlaybackCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref sceneStartPlaybackCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    previous = current;
+                    SceneStartPlaybackCompletedEventHandler updated = (SceneStartPlaybackCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref sceneStartPlaybackCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -539,24 +539,24 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event SceneStopPlaybackCompletedEventHandler SceneStopPlaybackCompleted {
             add {
-                SceneStopPlaybackCompletedEventHandler handler = sceneStopPlaybackCompletedHandler;
-                SceneStopPlaybackCompletedEventHandler handler2;
+                SceneStopPlaybackCompletedEventHandler current = sceneStopPlaybackCompletedHandler;
+                SceneStopPlaybackCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
+                    previous = current;
                     // Handlers run in the order they were added.
-                    SceneStopPlaybackCompletedEventHandler handler3 = (SceneStopPlaybackCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref sceneStopPlaybackCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    SceneStopPlaybackCompletedEventHandler updated = (SceneStopPlaybackCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref sceneStopPlaybackCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
             // One remove takes out one occurrence.
             remove {
-                SceneStopPlaybackCompletedEventHandler handler = sceneStopPlaybackCompletedHandler;
-                SceneStopPlaybackCompletedEventHandler handler2;
+                SceneStopPlaybackCompletedEventHandler current = sceneStopPlaybackCompletedHandler;
+                SceneStopPlaybackCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    SceneStopPlaybackCompletedEventHandler handler3 = (SceneStopPlaybackCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref sceneStopPlaybackCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    previous = current;
+                    SceneStopPlaybackCompletedEventHandler updated = (SceneStopPlaybackCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref sceneStopPlaybackCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -565,24 +565,24 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event GeoMapGetCompletedEventHandler GeoMapGetCompleted {
             add {
-                GeoMapGetCompletedEventHandler handler = geoMapGetCompletedHandler;
-                GeoMapGetCompletedEventHandler handler2;
+                GeoMapGetCompletedEventHandler current = geoMapGetCompletedHandler;
+                GeoMapGetCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    // A new list is built each pass, and handler2 stays valid for a retry.
-                    GeoMapGetCompletedEventHandler handler3 = (GeoMapGetCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref geoMapGetCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    previous = current;
+                    // A new list is built each pass, and previous stays valid for a retry.
+                    GeoMapGetCompletedEventHandler updated = (GeoMapGetCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref geoMapGetCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
             // An absent handler leaves the list as it is.
             remove {
-                GeoMapGetCompletedEventHandler handler = geoMapGetCompletedHandler;
-                GeoMapGetCompletedEventHandler handler2;
+                GeoMapGetCompletedEventHandler current = geoMapGetCompletedHandler;
+                GeoMapGetCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    GeoMapGetCompletedEventHandler handler3 = (GeoMapGetCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref geoMapGetCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    previous = current;
+                    GeoMapGetCompletedEventHandler updated = (GeoMapGetCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref geoMapGetCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -591,24 +591,24 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event GeoMapAddCompletedEventHandler GeoMapAddCompleted {
             add {
-                GeoMapAddCompletedEventHandler handler = geoMapAddCompletedHandler;
-                GeoMapAddCompletedEventHandler handler2;
+                GeoMapAddCompletedEventHandler current = geoMapAddCompletedHandler;
+                GeoMapAddCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
+                    previous = current;
                     // A null value leaves the list unchanged.
-                    GeoMapAddCompletedEventHandler handler3 = (GeoMapAddCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref geoMapAddCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    GeoMapAddCompletedEventHandler updated = (GeoMapAddCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref geoMapAddCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
             // When the list becomes empty, the field is null.
             remove {
-                GeoMapAddCompletedEventHandler handler = geoMapAddCompletedHandler;
-                GeoMapAddCompletedEventHandler handler2;
+                GeoMapAddCompletedEventHandler current = geoMapAddCompletedHandler;
+                GeoMapAddCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    GeoMapAddCompletedEventHandler handler3 = (GeoMapAddCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref geoMapAddCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    previous = current;
+                    GeoMapAddCompletedEventHandler updated = (GeoMapAddCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref geoMapAddCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -617,24 +617,24 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event GeoMapUpdateCompletedEventHandler GeoMapUpdateCompleted {
             add {
-                GeoMapUpdateCompletedEventHandler handler = geoMapUpdateCompletedHandler;
-                GeoMapUpdateCompletedEventHandler handler2;
+                GeoMapUpdateCompletedEventHandler current = geoMapUpdateCompletedHandler;
+                GeoMapUpdateCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
+                    previous = current;
                     // Concurrent adds all survive, because a lost race is retried.
-                    GeoMapUpdateCompletedEventHandler handler3 = (GeoMapUpdateCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref geoMapUpdateCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    GeoMapUpdateCompletedEventHandler updated = (GeoMapUpdateCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref geoMapUpdateCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
             // Remove drops the last matching entry only.
             remove {
-                GeoMapUpdateCompletedEventHandler handler = geoMapUpdateCompletedHandler;
-                GeoMapUpdateCompletedEventHandler handler2;
+                GeoMapUpdateCompletedEventHandler current = geoMapUpdateCompletedHandler;
+                GeoMapUpdateCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    GeoMapUpdateCompletedEventHandler handler3 = (GeoMapUpdateCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref geoMapUpdateCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    previous = current;
+                    GeoMapUpdateCompletedEventHandler updated = (GeoMapUpdateCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref geoMapUpdateCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -643,24 +643,24 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event GeoMapClearReferencePointsCompletedEventHandler GeoMapClearReferencePointsCompleted {
             add {
-                GeoMapClearReferencePointsCompletedEventHandler handler = geoMapClearReferencePointsCompletedHandler;
-                GeoMapClearReferencePointsCompletedEventHandler handler2;
+                GeoMapClearReferencePointsCompletedEventHandler current = geoMapClearReferencePointsCompletedHandler;
+                GeoMapClearReferencePointsCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
+                    previous = current;
                     // The list is published only if the field was not changed by another thread.
-                    GeoMapClearReferencePointsCompletedEventHandler handler3 = (GeoMapClearReferencePointsCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref geoMapClearReferencePointsCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    GeoMapClearReferencePointsCompletedEventHandler updated = (GeoMapClearReferencePointsCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref geoMapClearReferencePointsCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
             // One remove undoes one add of the same handler.
             remove {
-                GeoMapClearReferencePointsCompletedEventHandler handler = geoMapClearReferencePointsCompletedHandler;
-                GeoMapClearReferencePointsCompletedEventHandler handler2;
+                GeoMapClearReferencePointsCompletedEventHandler current = geoMapClearReferencePointsCompletedHandler;
+                GeoMapClearReferencePointsCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    GeoMapClearReferencePointsCompletedEventHandler handler3 = (GeoMapClearReferencePointsCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref geoMapClearReferencePointsCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    previous = current;
+                    GeoMapClearReferencePointsCompletedEventHandler updated = (GeoMapClearReferencePointsCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref geoMapClearReferencePointsCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -669,24 +669,24 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event GeoMapDelCompletedEventHandler GeoMapDelCompleted {
             add {
-                GeoMapDelCompletedEventHandler handler = geoMapDelCompletedHandler;
-                GeoMapDelCompletedEventHandler handler2;
+                GeoMapDelCompletedEventHandler current = geoMapDelCompletedHandler;
+                GeoMapDelCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
+                    previous = current;
                     // Duplicates are appended, not merged.
-                    GeoMapDelCompletedEventHandler handler3 = (GeoMapDelCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref geoMapDelCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    GeoMapDelCompletedEventHandler updated = (GeoMapDelCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref geoMapDelCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
             // An unknown handler changes nothing.
             remove {
-                GeoMapDelCompletedEventHandler handler = geoMapDelCompletedHandler;
-                GeoMapDelCompletedEventHandler handler2;
+                GeoMapDelCompletedEventHandler current = geoMapDelCompletedHandler;
+                GeoMapDelCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    GeoMapDelCompletedEventHandler handler3 = (GeoMapDelCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref geoMapDelCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    previous = current;
+                    GeoMapDelCompletedEventHandler updated = (GeoMapDelCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref geoMapDelCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -695,24 +695,24 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event SensorMoveToSiteCompletedEventHandler SensorMoveToSiteCompleted {
             add {
-                SensorMoveToSiteCompletedEventHandler handler = sensorMoveToSiteCompletedHandler;
-                SensorMoveToSiteCompletedEventHandler handler2;
+                SensorMoveToSiteCompletedEventHandler current = sensorMoveToSiteCompletedHandler;
+                SensorMoveToSiteCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
+                    previous = current;
                     // Combine returns a new list, and the snapshot is kept for the comparison.
-                    SensorMoveToSiteCompletedEventHandler handler3 = (SensorMoveToSiteCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref sensorMoveToSiteCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    SensorMoveToSiteCompletedEventHandler updated = (SensorMoveToSiteCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref sensorMoveToSiteCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
             // Removing the last handler leaves the field null.
             remove {
-                SensorMoveToSiteCompletedEventHandler handler = sensorMoveToSiteCompletedHandler;
-                SensorMoveToSiteCompletedEventHandler handler2;
+                SensorMoveToSiteCompletedEventHandler current = sensorMoveToSiteCompletedHandler;
+                SensorMoveToSiteCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    SensorMoveToSiteCompletedEventHandler handler3 = (SensorMoveToSiteCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref sensorMoveToSiteCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    previous = current;
+                    SensorMoveToSiteCompletedEventHandler updated = (SensorMoveToSiteCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref sensorMoveToSiteCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -721,24 +721,24 @@ namespace MelneNor.RenveLia {
         /// </summary>
         public event ForceDefinitionCompletedEventHandler ForceDefinitionCompleted {
             add {
-                ForceDefinitionCompletedEventHandler handler = forceDefinitionCompletedHandler;
-                ForceDefinitionCompletedEventHandler handler2;
+                ForceDefinitionCompletedEventHandler current = forceDefinitionCompletedHandler;
+                ForceDefinitionCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
+                    previous = current;
                     // Handlers added earlier run first. A handler added twice runs twice.
-                    ForceDefinitionCompletedEventHandler handler3 = (ForceDefinitionCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref forceDefinitionCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    ForceDefinitionCompletedEventHandler updated = (ForceDefinitionCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref forceDefinitionCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
             // Removal retries until it wins, and an absent handler leaves the list unchanged.
             remove {
-                ForceDefinitionCompletedEventHandler handler = forceDefinitionCompletedHandler;
-                ForceDefinitionCompletedEventHandler handler2;
+                ForceDefinitionCompletedEventHandler current = forceDefinitionCompletedHandler;
+                ForceDefinitionCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    ForceDefinitionCompletedEventHandler handler3 = (ForceDefinitionCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref forceDefinitionCompletedHandler, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    previous = current;
+                    ForceDefinitionCompletedEventHandler updated = (ForceDefinitionCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref forceDefinitionCompletedHandler, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
     }
