@@ -36,7 +36,7 @@ namespace MelneNor.RenveLia {
                     // returns what the field held at that moment. If another thread subscribed or
                     // unsubscribed in between, nothing is stored and the returned value becomes
                     // the next snapshot, so neither thread's change is lost.
-                    current = ((AgentAddLiveCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.agentAddLiveCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.agentAddLiveCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -57,7 +57,7 @@ namespace MelneNor.RenveLia {
                     AgentAddLiveCompletedEventHandler updated = ((AgentAddLiveCompletedEventHandler)(System.Delegate.Remove(previous, value)));
                     // Delegates are immutable, so any reader of the field sees either the whole
                     // old invocation list or the whole new one, never a half-edited one.
-                    current = ((AgentAddLiveCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.agentAddLiveCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.agentAddLiveCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -76,7 +76,7 @@ namespace MelneNor.RenveLia {
                     AgentUpdateCompletedEventHandler updated = ((AgentUpdateCompletedEventHandler)(System.Delegate.Combine(previous, value)));
                     // The swap targets only this event's field. Sharing one field between two
                     // events would merge their subscriber lists.
-                    current = ((AgentUpdateCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.agentUpdateCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.agentUpdateCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -86,7 +86,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     AgentUpdateCompletedEventHandler updated = ((AgentUpdateCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((AgentUpdateCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.agentUpdateCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.agentUpdateCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -103,7 +103,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     AgentDelCompletedEventHandler updated = ((AgentDelCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((AgentDelCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.agentDelCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.agentDelCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -113,7 +113,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     AgentDelCompletedEventHandler updated = ((AgentDelCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((AgentDelCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.agentDelCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.agentDelCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -130,7 +130,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     AgentMoveToSiteCompletedEventHandler updated = ((AgentMoveToSiteCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((AgentMoveToSiteCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.agentMoveToSiteCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.agentMoveToSiteCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -140,7 +140,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     AgentMoveToSiteCompletedEventHandler updated = ((AgentMoveToSiteCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((AgentMoveToSiteCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.agentMoveToSiteCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.agentMoveToSiteCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -157,7 +157,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     VideoSensorGetCompletedEventHandler updated = ((VideoSensorGetCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((VideoSensorGetCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -167,7 +167,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     VideoSensorGetCompletedEventHandler updated = ((VideoSensorGetCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((VideoSensorGetCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -183,7 +183,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     VideoSensorGetSensorIdByHostCompletedEventHandler updated = ((VideoSensorGetSensorIdByHostCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((VideoSensorGetSensorIdByHostCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetSensorIdByHostCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetSensorIdByHostCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -193,7 +193,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     VideoSensorGetSensorIdByHostCompletedEventHandler updated = ((VideoSensorGetSensorIdByHostCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((VideoSensorGetSensorIdByHostCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetSensorIdByHostCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetSensorIdByHostCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -210,7 +210,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     VideoSensorGetFilteredCompletedEventHandler updated = ((VideoSensorGetFilteredCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((VideoSensorGetFilteredCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetFilteredCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetFilteredCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -220,7 +220,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     VideoSensorGetFilteredCompletedEventHandler updated = ((VideoSensorGetFilteredCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((VideoSensorGetFilteredCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetFilteredCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetFilteredCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -237,7 +237,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     VideoSensorGetPtzPresetsCompletedEventHandler updated = ((VideoSensorGetPtzPresetsCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((VideoSensorGetPtzPresetsCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetPtzPresetsCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetPtzPresetsCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -247,7 +247,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     VideoSensorGetPtzPresetsCompletedEventHandler updated = ((VideoSensorGetPtzPresetsCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((VideoSensorGetPtzPresetsCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetPtzPresetsCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetPtzPresetsCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -264,7 +264,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     VideoSensorUpdatePtzPresetCompletedEventHandler updated = ((VideoSensorUpdatePtzPresetCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((VideoSensorUpdatePtzPresetCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorUpdatePtzPresetCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.videoSensorUpdatePtzPresetCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -274,7 +274,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     VideoSensorUpdatePtzPresetCompletedEventHandler updated = ((VideoSensorUpdatePtzPresetCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((VideoSensorUpdatePtzPresetCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorUpdatePtzPresetCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.videoSensorUpdatePtzPresetCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -291,7 +291,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     VideoSensorAddPtzPresetCompletedEventHandler updated = ((VideoSensorAddPtzPresetCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((VideoSensorAddPtzPresetCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorAddPtzPresetCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.videoSensorAddPtzPresetCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -301,7 +301,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     VideoSensorAddPtzPresetCompletedEventHandler updated = ((VideoSensorAddPtzPresetCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((VideoSensorAddPtzPresetCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorAddPtzPresetCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.videoSensorAddPtzPresetCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -318,7 +318,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     VideoSensorDeletePtzPresetCompletedEventHandler updated = ((VideoSensorDeletePtzPresetCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((VideoSensorDeletePtzPresetCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorDeletePtzPresetCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.videoSensorDeletePtzPresetCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -328,7 +328,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     VideoSensorDeletePtzPresetCompletedEventHandler updated = ((VideoSensorDeletePtzPresetCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((VideoSensorDeletePtzPresetCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorDeletePtzPresetCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.videoSensorDeletePtzPresetCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -345,7 +345,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     VideoSensorUpdateCompletedEventHandler updated = ((VideoSensorUpdateCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((VideoSensorUpdateCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorUpdateCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.videoSensorUpdateCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -355,7 +355,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     VideoSensorUpdateCompletedEventHandler updated = ((VideoSensorUpdateCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((VideoSensorUpdateCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorUpdateCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.videoSensorUpdateCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -372,7 +372,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     PtzInterfaceUpdateCompletedEventHandler updated = ((PtzInterfaceUpdateCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((PtzInterfaceUpdateCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.ptzInterfaceUpdateCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ptzInterfaceUpdateCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -382,7 +382,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     PtzInterfaceUpdateCompletedEventHandler updated = ((PtzInterfaceUpdateCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((PtzInterfaceUpdateCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.ptzInterfaceUpdateCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ptzInterfaceUpdateCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -399,7 +399,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     PtzParamsUpdateCompletedEventHandler updated = ((PtzParamsUpdateCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((PtzParamsUpdateCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.ptzParamsUpdateCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ptzParamsUpdateCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -409,7 +409,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     PtzParamsUpdateCompletedEventHandler updated = ((PtzParamsUpdateCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((PtzParamsUpdateCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.ptzParamsUpdateCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ptzParamsUpdateCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -426,7 +426,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     PtzParamsGetCompletedEventHandler updated = ((PtzParamsGetCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((PtzParamsGetCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.ptzParamsGetCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ptzParamsGetCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -436,7 +436,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     PtzParamsGetCompletedEventHandler updated = ((PtzParamsGetCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((PtzParamsGetCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.ptzParamsGetCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ptzParamsGetCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -453,7 +453,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     VideoSensorStartAslCompletedEventHandler updated = ((VideoSensorStartAslCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((VideoSensorStartAslCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorStartAslCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.videoSensorStartAslCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -463,7 +463,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     VideoSensorStartAslCompletedEventHandler updated = ((VideoSensorStartAslCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((VideoSensorStartAslCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorStartAslCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.videoSensorStartAslCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -480,7 +480,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     VideoSensorStopAslCompletedEventHandler updated = ((VideoSensorStopAslCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((VideoSensorStopAslCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorStopAslCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.videoSensorStopAslCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -490,7 +490,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     VideoSensorStopAslCompletedEventHandler updated = ((VideoSensorStopAslCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((VideoSensorStopAslCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorStopAslCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.videoSensorStopAslCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -507,7 +507,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     VideoSensorEnableMetadataRecordingCompletedEventHandler updated = ((VideoSensorEnableMetadataRecordingCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((VideoSensorEnableMetadataRecordingCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorEnableMetadataRecordingCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.videoSensorEnableMetadataRecordingCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -517,7 +517,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     VideoSensorEnableMetadataRecordingCompletedEventHandler updated = ((VideoSensorEnableMetadataRecordingCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((VideoSensorEnableMetadataRecordingCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorEnableMetadataRecordingCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.videoSensorEnableMetadataRecordingCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -534,7 +534,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     VideoSensorEnableBICompletedEventHandler updated = ((VideoSensorEnableBICompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((VideoSensorEnableBICompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorEnableBICompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.videoSensorEnableBICompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -544,7 +544,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     VideoSensorEnableBICompletedEventHandler updated = ((VideoSensorEnableBICompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((VideoSensorEnableBICompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorEnableBICompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.videoSensorEnableBICompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -561,7 +561,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     VideoSensorGetRulesCompletedEventHandler updated = ((VideoSensorGetRulesCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((VideoSensorGetRulesCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetRulesCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetRulesCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -571,7 +571,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     VideoSensorGetRulesCompletedEventHandler updated = ((VideoSensorGetRulesCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((VideoSensorGetRulesCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetRulesCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetRulesCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -588,7 +588,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     VideoSensorGetRulesBySensorExternalIdCompletedEventHandler updated = ((VideoSensorGetRulesBySensorExternalIdCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((VideoSensorGetRulesBySensorExternalIdCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetRulesBySensorExternalIdCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetRulesBySensorExternalIdCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -598,7 +598,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     VideoSensorGetRulesBySensorExternalIdCompletedEventHandler updated = ((VideoSensorGetRulesBySensorExternalIdCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((VideoSensorGetRulesBySensorExternalIdCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetRulesBySensorExternalIdCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetRulesBySensorExternalIdCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -615,7 +615,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     VideoSensorGetFrameCompletedEventHandler updated = ((VideoSensorGetFrameCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((VideoSensorGetFrameCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetFrameCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetFrameCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -625,7 +625,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     VideoSensorGetFrameCompletedEventHandler updated = ((VideoSensorGetFrameCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((VideoSensorGetFrameCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetFrameCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetFrameCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -642,7 +642,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     VideoSensorGetFrameExCompletedEventHandler updated = ((VideoSensorGetFrameExCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((VideoSensorGetFrameExCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetFrameExCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetFrameExCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -652,7 +652,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     VideoSensorGetFrameExCompletedEventHandler updated = ((VideoSensorGetFrameExCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((VideoSensorGetFrameExCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetFrameExCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetFrameExCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -665,7 +665,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     VideoSensorGetReferenceImageCompletedEventHandler updated = ((VideoSensorGetReferenceImageCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((VideoSensorGetReferenceImageCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetReferenceImageCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetReferenceImageCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -675,7 +675,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     VideoSensorGetReferenceImageCompletedEventHandler updated = ((VideoSensorGetReferenceImageCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((VideoSensorGetReferenceImageCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetReferenceImageCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.videoSensorGetReferenceImageCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -692,7 +692,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     VideoSensorCreateReferenceImageCompletedEventHandler updated = ((VideoSensorCreateReferenceImageCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((VideoSensorCreateReferenceImageCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorCreateReferenceImageCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.videoSensorCreateReferenceImageCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -702,7 +702,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     VideoSensorCreateReferenceImageCompletedEventHandler updated = ((VideoSensorCreateReferenceImageCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((VideoSensorCreateReferenceImageCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorCreateReferenceImageCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.videoSensorCreateReferenceImageCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -719,7 +719,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     VideoSensorAddReferenceImageCompletedEventHandler updated = ((VideoSensorAddReferenceImageCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = ((VideoSensorAddReferenceImageCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorAddReferenceImageCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.videoSensorAddReferenceImageCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
@@ -729,7 +729,7 @@ namespace MelneNor.RenveLia {
                 do {
                     previous = current;
                     VideoSensorAddReferenceImageCompletedEventHandler updated = ((VideoSensorAddReferenceImageCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = ((VideoSensorAddReferenceImageCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.videoSensorAddReferenceImageCompletedHandler, updated, previous)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.videoSensorAddReferenceImageCompletedHandler, updated, previous);
                 }
                 while ((object.ReferenceEquals(current, previous) == false));
             }
