@@ -164,7 +164,7 @@ namespace MelneNor
         }
 
         /// <summary>
-        /// Reconnect to opr useragent service
+        /// Reconnect to the BI-Portal REST service
         /// </summary>
         private void Reconnect()
         {
@@ -172,11 +172,9 @@ namespace MelneNor
             // no policy errors. Each call builds a new client with an empty cookie container, so
             // any session cookies are dropped.
             ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, sslPolicyErrors) => sslPolicyErrors == SslPolicyErrors.None;
-            string endpoint = _biPortalEndPoint;
-            CookieContainer cookies = new CookieContainer();
-             _client = new RestClient(endpoint);
-             _client.FollowRedirects = false;
-             _client.CookieContainer = cookies;
+            _client = new RestClient(_biPortalEndPoint);
+            _client.FollowRedirects = false;
+            _client.CookieContainer = new CookieContainer();
 
         }
 
@@ -222,8 +220,8 @@ namespace MelneNor
 
             // startPauseSeconds is converted to milliseconds. A missing key gives
             // Convert.ToInt32(null) = 0, so there is no pause.
-            var secondsToWait = Convert.ToInt32(ConfigurationManager.AppSettings["startPauseSeconds"]) * 1000;
-            Thread.Sleep(secondsToWait);
+            var millisecondsToWait = Convert.ToInt32(ConfigurationManager.AppSettings["startPauseSeconds"]) * 1000;
+            Thread.Sleep(millisecondsToWait);
 
             Reconnect();
 
@@ -233,9 +231,9 @@ namespace MelneNor
             OnDisplayNewMessage("Upload interval (sec): " + _uploadIntervalSeconds);
 
             // Extracting savVi database data
-            string instenceName = ConfigurationManager.AppSettings["savViDB"].ToString();
-            _log.Debug("savVi database instance: " + instenceName);
-            OnDisplayNewMessage("savVi database instance: " + instenceName);
+            string instanceName = ConfigurationManager.AppSettings["savViDB"].ToString();
+            _log.Debug("savVi database instance: " + instanceName);
+            OnDisplayNewMessage("savVi database instance: " + instanceName);
 
             // This default is used only when savViDBName is absent from the config.
             string dbName = "VISytem2";
@@ -263,7 +261,7 @@ namespace MelneNor
 
                 using (SqlConnection conn = new SqlConnection())
                 {
-                    string connString = string.Format(@"Data Source={0};Initial Catalog={1}; User id={2};Password={3};", instenceName, dbName, ConfigurationManager.AppSettings["savViUser"], ConfigurationManager.AppSettings["savViPassword"]);
+                    string connString = string.Format(@"Data Source={0};Initial Catalog={1}; User id={2};Password={3};", instanceName, dbName, ConfigurationManager.AppSettings["savViUser"], ConfigurationManager.AppSettings["savViPassword"]);
                     conn.ConnectionString = connString;
                     // Only stats that started within the last 90 days are selected.
                     DateTime fromDate = DateTime.Now - new TimeSpan(90, 0, 0, 0);
@@ -443,10 +441,10 @@ namespace MelneNor
                                             }
 
                                     
-                                            var message2 = string.Format(@"uploaded {0} records", content.stats.Count);
+                                            var uploadedMessage = string.Format(@"uploaded {0} records", content.stats.Count);
 
-                                            OnDisplayNewMessage(message2);
-                                            _log.Debug(message2);
+                                            OnDisplayNewMessage(uploadedMessage);
+                                            _log.Debug(uploadedMessage);
                                         }
                                     }
                                 
@@ -468,8 +466,7 @@ namespace MelneNor
                 if (_serviceStarted)
                 {
                     // This is the wait between database passes once all batches are drained.
-                    int sleepFor = _uploadIntervalSeconds;
-                    Thread.Sleep(new TimeSpan(0, 0, sleepFor));
+                    Thread.Sleep(new TimeSpan(0, 0, _uploadIntervalSeconds));
                 }
             }
             OnDisplayNewMessage("Service exiting");
@@ -513,19 +510,18 @@ namespace MelneNor
             }
 
             // Load license check interval to milliseconds
-            int checkLcenseIntervalMinutes;
-            if (Int32.TryParse(ConfigurationManager.AppSettings["checkLicenseIntervalMinutes"], out checkLcenseIntervalMinutes))
+            int checkLicenseIntervalMinutes;
+            if (Int32.TryParse(ConfigurationManager.AppSettings["checkLicenseIntervalMinutes"], out checkLicenseIntervalMinutes))
             {
                 // Minutes are converted to milliseconds, so 60 gives 3,600,000.
-                _checkLicenseIntervalMs = checkLcenseIntervalMinutes*60*1000;
+                _checkLicenseIntervalMs = checkLicenseIntervalMinutes*60*1000;
             }
 
             // create license check timer
             _checkLicenseTimer = new Timer(CheckLicense);
 
             //Start service
-            ThreadStart ts = WorkerFunction;
-            _workerThread = new Thread(ts);
+            _workerThread = new Thread(WorkerFunction);
             // As a background thread it does not keep the process alive on exit.
             _workerThread.IsBackground = true;
             // The flag is set before Start so that the worker's loop condition is already true.
