@@ -12,32 +12,33 @@ namespace MelneNor.Tests
     {
         /// <summary>
         /// One operation for each way src/RenveLia keeps an event's handlers and raises it. (The
-        /// events of RenveLia.2.cs and RenveLia.8.cs belong to operations the client has no
-        /// methods for, so nothing raises them.)
+        /// events of RenveLia.ScheduleToLicenseCompletedEvents.cs and
+        /// RenveLia.VIAgentProxyToForceDefinitionCompletedEvents.cs belong to operations the
+        /// client has no methods for, so nothing raises them.)
         /// </summary>
         public static IEnumerable<object[]> Operations()
         {
-            yield return Case("ChangeHandler accessors, RenveLia.3.cs", (gateway, done) =>
+            yield return Case("ChangeHandler accessors, RenveLia.LicenseToAgentCompletedEvents.cs", (gateway, done) =>
             {
                 gateway.AgentQueryCompleted += (sender, e) => done(e);
                 gateway.AgentQueryAsync("camera.local", 80);
             });
-            yield return Case("compare-exchange accessors, RenveLia.4.cs", (gateway, done) =>
+            yield return Case("compare-exchange accessors, RenveLia.AgentToVideoSensorCompletedEvents.cs", (gateway, done) =>
             {
                 gateway.AgentDelCompleted += (sender, e) => done(e);
                 gateway.AgentDelAsync(4);
             });
-            yield return Case("AddHandler accessors, RenveLia.7.cs", (gateway, done) =>
+            yield return Case("AddHandler accessors, RenveLia.MetaDataToVIAgentProxyCompletedEvents.cs", (gateway, done) =>
             {
                 gateway.VideoManagementSystemGetThumbnailsCompleted += (sender, e) => done(e);
                 gateway.VideoManagementSystemGetThumbnailsAsync(new[] { 1, 2 });
             });
-            yield return Case("field-like event, RenveLia.5.cs", (gateway, done) =>
+            yield return Case("field-like event, RenveLia.VideoSensorToScheduledTaskCompletedEvents.cs", (gateway, done) =>
             {
                 gateway.RuleGetNextIdCompleted += (sender, e) => done(e);
                 gateway.RuleGetNextIdAsync();
             });
-            yield return Case("field-like event, RenveLia.6.cs", (gateway, done) =>
+            yield return Case("field-like event, RenveLia.ScheduledTaskToMetaDataCompletedEvents.cs", (gateway, done) =>
             {
                 gateway.EventDelAllCompleted += (sender, e) => done(e);
                 gateway.EventDelAllAsync();
